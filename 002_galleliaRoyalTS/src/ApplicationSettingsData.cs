@@ -270,7 +270,7 @@ namespace gallelia.RoyalTS
       RenderFormChrome = Properties.Settings.Default.ApplicationSettings_RenderFormChrome;
       UseProxyServer = Properties.Settings.Default.ApplicationSettings_UseProxyServer;
       WindowHeight = Properties.Settings.Default.ApplicationSettings_WindowHeight;
-      WindowLeft = Properties.Settings.Default.ApplicationSettings_WindowHeight;
+      WindowLeft = Properties.Settings.Default.ApplicationSettings_WindowLeft;
       WindowMaximized = Properties.Settings.Default.ApplicationSettings_WindowMaximized;
       WindowTop = Properties.Settings.Default.ApplicationSettings_WindowTop;
       WindowWidth = Properties.Settings.Default.ApplicationSettings_WindowWidth;

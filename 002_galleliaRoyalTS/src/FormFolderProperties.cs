@@ -14,7 +14,7 @@ namespace gallelia.RoyalTS
         private Button ButtonOK;
         private Container components = null;
         private Header HeaderFolderProperties;
-        private Help HelpFolderProperties;
+        private Controls.Help HelpFolderProperties;
         private Label LabelFooter;
         public Label LabelName;
         private RTSCategory ModifiedFolder;
@@ -65,7 +65,7 @@ namespace gallelia.RoyalTS
             this.LabelFooter = new Label();
             this.TableLayoutPanelFolderProperties = new TableLayoutPanel();
             this.HeaderFolderProperties = new Header();
-            this.HelpFolderProperties = new Help();
+            this.HelpFolderProperties = new Controls.Help();
             this.TableLayoutPanelFolderProperties.SuspendLayout();
             base.SuspendLayout();
             this.LabelName.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;

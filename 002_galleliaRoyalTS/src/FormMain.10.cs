@@ -6,13 +6,9 @@ using System.Xml.Serialization;
 using ComponentFactory.Krypton.Toolkit;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using GvS.Controls.HtmlTextbox;
 using LidorSystems.IntegralUI.Lists;
-using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Controls;
 using LidorSystems.IntegralUI;
 
@@ -32,7 +28,7 @@ namespace gallelia.RoyalTS
 			if (IsRemoteDesktopConnectionNode())
 			{
 				ContentPanel Panel = ContentPanelGetActive();
-				if (Panel == ContentPanel.Properties)
+				if (Panel == ContentPanel.SessionInformation)
 				{
 					// BeginUpdate and SuspendLayout are paired with EndUpdate and ResumeLayout at
 					// the end, so the list redraws once instead of once for each of the many rows
@@ -183,11 +179,11 @@ namespace gallelia.RoyalTS
 					// "Bring to this computer" is the default text for every audio mode other than
 					// the two checked below.
 					string AudioSetting = "Bring to this computer";
-                    if (Connection.AudioSetting == RTSConnection.AudioRedirection.RemoteAudioModeRedirectLocal)
+                    if (Connection.AudioSetting == RTSConnection.AudioRedirection.PlayOnRemote)
                     {
                         AudioSetting = "Leave at remote computer";
                     }
-                    else if (Connection.AudioSetting == RTSConnection.AudioRedirection.RemoteAudioModeRedirectNone)
+                    else if (Connection.AudioSetting == RTSConnection.AudioRedirection.PlayNoSound)
                     {
                         AudioSetting = "Do not play";
 					}

@@ -6,8 +6,6 @@ using System.Security.Principal;
 using System.Windows.Forms;
  
 using gallelia.RoyalTS.Properties;
-using gallelia.RoyalTS.Dialogs;
-using gallelia.RoyalTS.Imp;
 using gallelia.RoyalTS.RemoteDesktop;
 
 using ComponentFactory.Krypton.Toolkit;
@@ -156,12 +154,11 @@ namespace gallelia.RoyalTS
 
 			if (connection.PreConnectTaskID.Trim().Length > 0)
 			{
-				// The task is chosen by its DefaultConnection matching this ConnectionID, compared
-				// as lower-case strings. PreConnectTaskID is only checked for being non-blank. If
-				// no task matches, the step is skipped silently.
-				if (TaskSettings.Configuration.Tasks.Exists(delegate(Task task) { return task.DefaultConnection.ToString().ToLower() == connection.ConnectionID.ToString().ToLower(); }))
+				// The task is the one whose TaskID is the connection's PreConnectTaskID, as the
+				// tasks page stores it. If no task matches, the step is skipped silently.
+				if (TaskSettings.Configuration.Tasks.Exists(delegate(Task task) { return task.TaskID == connection.PreConnectTaskID; }))
 				{
-					Task tsk = TaskSettings.Configuration.Tasks.Find(delegate(Task task) { return task.DefaultConnection.ToString().ToLower() == connection.ConnectionID.ToString().ToLower(); });
+					Task tsk = TaskSettings.Configuration.Tasks.Find(delegate(Task task) { return task.TaskID == connection.PreConnectTaskID; });
 
 					// With the condition flag set, the task runs only when no other connection in
 					// the same folder is connected, for example once for the first session opened
@@ -238,7 +235,7 @@ namespace gallelia.RoyalTS
 					ContentPanelShow(ContentPanel.DocumentList);
 
 				if (IsRemoteDesktopConnectionNode())
-					ContentPanelShow(ContentPanel.DocumentDetails);
+					ContentPanelShow(ContentPanel.SessionInformation);
 
 				// The client lookup result is used without a null check, so a connection that has
 				// no client control in PanelClientControls fails here.
@@ -407,8 +404,8 @@ namespace gallelia.RoyalTS
 			if (Properties.Settings.Default.ApplicationSettings_HandleDisplayChangedEvent)
 			{
 				Log.Instance.Add(LogEntry.Severities.Debug, "Application", "Execute 'EnsureFormIsVisible' check.", 
-                    "Screen: {0}\nForm visibility check disabled: {1}".FormatWith(System.Windows.Forms.Screen.FromControl(this).DeviceName.Substring(0, 12), Properties.Settings.Default.ApplicationSettings_DisableFormVisibilityCheck.ToString()));
-				UxHelper.EnsureFormIsVisible(this, System.Windows.Forms.Screen.FromControl(this).DeviceName.Substring(0, 12), Properties.Settings.Default.ApplicationSettings_DisableFormVisibilityCheck);
+                    "Screen: {0}\nForm visibility check disabled: {1}".FormatWith(System.Windows.Forms.Screen.FromControl(this).DeviceName.Substring(0, Math.Min(12, System.Windows.Forms.Screen.FromControl(this).DeviceName.Length)), Properties.Settings.Default.ApplicationSettings_DisableFormVisibilityCheck.ToString()));
+				UxHelper.EnsureFormIsVisible(this, System.Windows.Forms.Screen.FromControl(this).DeviceName.Substring(0, Math.Min(12, System.Windows.Forms.Screen.FromControl(this).DeviceName.Length)), Properties.Settings.Default.ApplicationSettings_DisableFormVisibilityCheck);
 			}
 
 			ConnectWithOptionsDisplayUpdateCommands();

@@ -7,11 +7,9 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
-using LidorSystems.IntegralUI.Containers;
 using LidorSystems.IntegralUI.Lists;
 using LidorSystems.IntegralUI;
 using Microsoft.Win32;
-using RemoteDesktop;
 using gallelia.RoyalTS;
 using TreeNode = LidorSystems.IntegralUI.Lists.TreeNode;
 using ListViewItem = System.Windows.Forms.ListViewItem;
@@ -149,6 +147,20 @@ namespace gallelia.RoyalTS
 				// connections came from that list.
 				DocumentCurrent.DocumentForceRefresh(TreeViewNavigate.SelectedNode.Key);
 			}
+		}
+
+		/// <summary>
+		/// Nodes and list items may be dropped on a node; Ctrl (key state 8) copies, otherwise they
+		/// move. Nothing is dropped on a read-only document.
+		/// </summary>
+		private void TreeViewNavigate_DragOver(object sender, DragEventArgs e)
+		{
+			TreeNode destNode = TreeViewNavigate.GetNodeAt(TreeViewNavigate.PointToClient(new Point(e.X, e.Y)));
+
+			if (DocumentInReadOnlyMode || destNode == null || !(e.Data.GetDataPresent(typeof(TreeNode)) || e.Data.GetDataPresent(typeof(ListViewItem))))
+				e.Effect = DragDropEffects.None;
+			else
+				e.Effect = (e.KeyState & 8) == 8 ? DragDropEffects.Copy : DragDropEffects.Move;
 		}
 
 		private void TreeViewNavigate_ItemDrag(object sender, ItemDragEventArgs e)

@@ -21,24 +21,6 @@ namespace gallelia.RoyalTS
 {
     public partial class FormMain : KryptonForm
     {
-        #region DataMembers
-
-        public static ApplicationSettingsController ApplicationSettings = new ApplicationSettingsController();
-        public static KryptonManager KryptonManagerMain = new KryptonManager();
-        public static KryptonPalette KryptonPaletteMain = new KryptonPalette();
-
-        #endregion
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-
-            base.Dispose(disposing);
-        }
-
         #region UI Functions
 
         private enum ContentPanel

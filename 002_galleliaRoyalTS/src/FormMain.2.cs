@@ -11,12 +11,7 @@ using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Management;
 using DevExpress.XtraGrid.Columns;
-using LidorSystems.IntegralUI.Icon;
-using LidorSystems.IntegralUI.Lists.TreeView;
-using LidorSystems.IntegralUI.Lists.TreeView.ColumnTypes;
-using gallelia.RoyalTS.RemoteDesktop.RemoteDesktopClientForms;
 using System.Security.Principal;
-using LidorSystems.IntegralUI.Containers;
 using gallelia.RoyalTS.Licensing;
 #endregion
 namespace gallelia.RoyalTS
@@ -32,7 +27,7 @@ namespace gallelia.RoyalTS
         private RTSDocument DocumentCurrent
         {
             get { return _DocumentCurrent; }
-            set { _DocumentCurrent = value; this.DocumentProxy = _DocumentCurrent; }
+            set { _DocumentCurrent = value; DocumentProxy = _DocumentCurrent; }
         }
 
         private EncryptedLicenseProvider LicProvider = new EncryptedLicenseProvider();

@@ -9,24 +9,17 @@ using System.Management;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using gallelia.RoyalTS.Properties;
-using ComponentFactory.Krypton.Navigator;
 using ComponentFactory.Krypton.Toolkit;
-using DevExpress.Data.Helpers;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using LidorSystems.IntegralUI.Database;
 using LidorSystems.IntegralUI.Lists;
-using LidorSystems.IntegralUI.Tree;
 using IUI = LidorSystems.IntegralUI;
-using IUida = LidorSystems.IntegralUI.DragDrop.InterApplication;
 
 #endregion
 
 namespace gallelia.RoyalTS
 {
-    using LidorSystems.IntegralUI.Configuration;
 
     /// <summary>Main form.</summary>
     public partial class FormMain: KryptonForm

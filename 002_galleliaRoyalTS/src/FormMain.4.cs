@@ -71,7 +71,7 @@ namespace gallelia.RoyalTS
 			// ***** Property Page *****
 			FormMain.ContentPanel SelectedTab = this.ContentPanelGetActive();
 			
-			if (SelectedTab == FormMain.ContentPanel.Navigate)
+			if (SelectedTab == FormMain.ContentPanel.DocumentList)
 			{
 				// With the list view focused, properties act on its selection. 0 items does
 				// nothing, 1 item opens the single editor, and 2 or more open bulk edit seeded

@@ -7,7 +7,6 @@ using System.Threading;
 using ComponentFactory.Krypton.Toolkit;
 using GvS.Controls;
 using LidorSystems.IntegralUI.Lists;
-using DevExpress.Data.Access;
 using Microsoft.Win32;
 using System.Management;
 namespace gallelia.RoyalTS
@@ -123,7 +122,7 @@ if (this.WindowState != FormWindowState.Minimized) ApplicationSettings.Configura
 ApplicationSettings.Configuration.WindowMaximized = this.WindowState == FormWindowState.Maximized;
 // Screen.DeviceName has the form \\.\DISPLAYn, so the first 12 characters keep the prefix and one
 // digit, e.g. \\.\DISPLAY2. Substring throws if the name is shorter than 12 characters.
-ApplicationSettings.Configuration.Screen = Screen.FromControl(this).DeviceName.Substring(0, 12);
+ApplicationSettings.Configuration.Screen = Screen.FromControl(this).DeviceName.Substring(0, Math.Min(12, Screen.FromControl(this).DeviceName.Length));
 // When maximized or minimized, Width/Height/Top/Left describe the current state. RestoreBounds
 // holds the normal size that a later restore needs.
 if (this.WindowState == FormWindowState.Normal)

@@ -5,9 +5,7 @@ namespace gallelia.RoyalTS
 	using System.Drawing;
 	using System.Windows.Forms;
 	using ComponentFactory.Krypton.Toolkit;
-	using LidorSystems.IntegralUI.Collections;
 	using LidorSystems.IntegralUI.Lists;
-	using gallelia.RoyalTS.Client23;
 	using gallelia.RoyalTS.Licensing;
 	using gallelia.RoyalTS.RemoteDesktop;
 	using gallelia.RoyalTS.Properties;
@@ -214,8 +212,9 @@ namespace gallelia.RoyalTS
 			SuspendLayout();
 
 			// Event handlers are detached before each client disconnects, so the disconnect does
-			// not call back into this form while controls are being removed.
-			foreach (RemoteDesktopClient client in PanelClientControls.Controls) {
+			// not call back into this form while controls are being removed. The loop walks a copy
+			// of the panel's controls, as it removes them from the panel.
+			foreach (RemoteDesktopClient client in new System.Collections.ArrayList(PanelClientControls.Controls)) {
 				client.Connected -= RemoteDesktopClient_Connected;
 				client.Disconnected -= RemoteDesktopClient_Disconnected;
 				client.ExternalFormMinimized -= RemoteDesktopClient_ExternalFormMinimized;

@@ -5,8 +5,9 @@ using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using gallelia.RoyalTS.RemoteDesktop;
 using gallelia.RoyalTS.Properties;
-using GvS.Controls.HtmlTextbox;
+using gallelia.RoyalTS.Licensing;
 using LidorSystems.IntegralUI;
+using LidorSystems.IntegralUI.Lists;
 using TreeNode = LidorSystems.IntegralUI.Lists.TreeNode;
 
 namespace gallelia.RoyalTS
@@ -529,6 +530,311 @@ namespace gallelia.RoyalTS
             // The dialog allows edits only when the document is not read-only.
             form.Setup(CurrentConnection, Folder, DocumentCurrent.Categories, TaskSettings.Configuration, (DocumentInReadOnlyMode == false), false);
             form.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Adds the connection of a finished wizard, as the properties dialog does, and keeps the
+        /// task definitions edited on its Tasks page whether or not it was confirmed.
+        /// </summary>
+        private void FormRemoteDesktopWizard_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            var form = (RemoteDesktop.FormRemoteDesktopWizard)sender;
+
+            TaskSettings.Configuration = form.TaskDefinitions;
+            TaskSettings.Save(Settings.Default.ConfigurationPath);
+
+            TaskUpdateMenuItems();
+
+            if (form.DialogResult == DialogResult.OK)
+            {
+                DocumentCurrent.ConnectionAdd(form.GetFolder(), form.GetModifiedConnection(), true, false);
+            }
+        }
+
+        private void FormTaskShow()
+        {
+            var form = new FormTasks(TaskSettings.Configuration);
+
+            if (form.ShowDialog(this) == DialogResult.OK)
+            {
+                TaskSettings.Configuration = form.TaskSettings;
+                TaskSettings.Save(Settings.Default.ConfigurationPath);
+
+                TaskUpdateMenuItems();
+            }
+        }
+
+        #endregion
+
+        #region Node Types
+
+        /// <summary>
+        /// The root node stands for the document; it has no parent and no Tag.
+        /// </summary>
+        private bool IsDocumentNode()
+        {
+            return IsDocumentNode(TreeViewNavigate.SelectedNode);
+        }
+
+        private bool IsDocumentNode(TreeNode node)
+        {
+            return node != null && node.Parent == null && node.Tag == null;
+        }
+
+        private bool IsFolderNode()
+        {
+            return IsFolderNode(TreeViewNavigate.SelectedNode);
+        }
+
+        private bool IsFolderNode(TreeNode node)
+        {
+            return node != null && node.Tag is RTSCategory;
+        }
+
+        private bool IsRemoteDesktopConnectionNode()
+        {
+            return IsRemoteDesktopConnectionNode(TreeViewNavigate.SelectedNode);
+        }
+
+        private bool IsRemoteDesktopConnectionNode(TreeNode node)
+        {
+            return RemoteDesktopConnectionGetFromNode(node) != null;
+        }
+
+        /// <summary>
+        /// The node's Key holds the ID of the folder or connection it stands for; the document
+        /// node and no node at all give an empty ID.
+        /// </summary>
+        private string ItemIDGetFromNode()
+        {
+            return ItemIDGetFromNode(TreeViewNavigate.SelectedNode);
+        }
+
+        private string ItemIDGetFromNode(TreeNode node)
+        {
+            if (node == null || node.Key == null)
+                return string.Empty;
+
+            return node.Key;
+        }
+
+        #endregion
+
+        #region Theme and License
+
+        private void KryptonPaletteMain_BasePaletteChanged(object sender, EventArgs e)
+        {
+            TreeViewNavigate.ApplyTheme(KryptonPaletteMain);
+            ListViewDocumentList.ApplyTheme(KryptonPaletteMain);
+            ListViewSessionInformation.ApplyTheme(KryptonPaletteMain);
+            ListViewRemoteDesktopClientSettings.ApplyTheme(KryptonPaletteMain);
+        }
+
+        /// <summary>
+        /// Takes the number of licenses and the licensee from the current license. Without a
+        /// license both are empty, which is the shareware edition.
+        /// </summary>
+        private void LicenseInformationUpdate(bool writeLog)
+        {
+            if (Lic == null)
+            {
+                LicCount = 0;
+                LicTo = string.Empty;
+            }
+            else
+            {
+                LicCount = Lic.LicenseCount;
+                LicTo = LicSettings.LicensedTo;
+            }
+
+            if (writeLog)
+            {
+                Log.Instance.Add(LogEntry.Severities.Debug, "Application", LicCount == 0 ? "Shareware edition" : "Licensed to {0} ({1} licenses)".FormatWith(LicTo, LicCount), string.Empty);
+            }
+        }
+
+        /// <summary>
+        /// A license is valid for the licensee it was issued to.
+        /// </summary>
+        private bool LicenseIsValid(EncryptedLicense license, string licensedTo)
+        {
+            return license != null && license.LicensedTo == licensedTo.Trim();
+        }
+
+        #endregion
+
+        #region Document List
+
+        private void ListViewDocumentList_AfterLabelEdit(object sender, LabelEditEventArgs e)
+        {
+            // A null label means the edit ended unchanged.
+            if (DocumentInReadOnlyMode || e.Label == null || e.Label.Trim().Length == 0)
+            {
+                e.CancelEdit = true;
+                return;
+            }
+
+            ((RTSConnection)ListViewDocumentList.Items[e.Item].Tag).ConnectionName = e.Label;
+            DocumentCurrent.IsDirty = true;
+
+            // The list may only be rebuilt after the edit has ended.
+            BeginInvoke(new MethodInvoker(delegate { DocumentCurrent.DocumentForceRefresh(ItemIDGetFromNode()); }));
+        }
+
+        private void ListViewDocumentList_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            ListViewSortByColumn(ListViewDocumentList, DocumentListColumnSorter, e.Column);
+        }
+
+        /// <summary>
+        /// Goes to the selected connection in the tree. Called with null arguments by the Go to
+        /// Connection command.
+        /// </summary>
+        private void ListViewDocumentList_DoubleClick(object sender, EventArgs e)
+        {
+            if (ListViewDocumentList.SelectedItems.Count != 1)
+                return;
+
+            RTSConnection connection = (RTSConnection)ListViewDocumentList.SelectedItems[0].Tag;
+            TreeViewNavigate.SelectedNode = TreeViewNavigate.FindNode(connection.ConnectionID, ListSearchCriteria.ById);
+            TreeViewNavigate.Focus();
+        }
+
+        private void ListViewDocumentList_Enter(object sender, EventArgs e)
+        {
+            ToolbarDocumentListUpdateControlState();
+        }
+
+        private void ListViewDocumentList_ItemDrag(object sender, ItemDragEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                ListViewDocumentList.DoDragDrop(e.Item, DocumentInReadOnlyMode ? DragDropEffects.None : DragDropEffects.All);
+            }
+        }
+
+        private void ListViewDocumentList_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
+        {
+            ToolbarDocumentListUpdateControlState();
+        }
+
+        private void ListViewDocumentList_KeyUp(object sender, KeyEventArgs e)
+        {
+            switch (e.KeyCode)
+            {
+                case Keys.Apps:
+                    ToolbarDocumentListUpdateControlState();
+                    ContextMenuDocument.Show(ListViewDocumentList.PointToScreen(new System.Drawing.Point(0, 0)));
+                    break;
+
+                case Keys.F2:
+                    if (DocumentInReadOnlyMode == false && ListViewDocumentList.SelectedItems.Count == 1)
+                    {
+                        ListViewDocumentList.SelectedItems[0].BeginEdit();
+                    }
+                    break;
+            }
+        }
+
+        private void ListViewDocumentList_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+            {
+                ToolbarDocumentListUpdateControlState();
+                ContextMenuDocument.Show(ListViewDocumentList.PointToScreen(e.Location));
+            }
+        }
+
+        /// <summary>
+        /// Fills the document list with the connections of the selected folder, or of the whole
+        /// document, that match the search text and the All/Connected/Disconnected filter.
+        /// SubItems[2].Tag holds each connection's folder.
+        /// </summary>
+        private void ListViewDocumentListUpdate()
+        {
+            string search = ToolDocumentListSearchTextBox.Text.Trim().ToLower();
+            RTSCategory selectedFolder = IsFolderNode() ? FolderGetFromNode() : null;
+
+            ListViewDocumentList.BeginUpdate();
+            ListViewDocumentList.Items.Clear();
+
+            foreach (RTSCategory folder in DocumentCurrent.Categories)
+            {
+                if (selectedFolder != null && folder.CategoryID != selectedFolder.CategoryID)
+                    continue;
+
+                foreach (RTSConnection connection in folder.Connections)
+                {
+                    if ((CmdDocumentFilterConnected.Checked && !connection.CurrentlyConnected) || (CmdDocumentFilterDisconnected.Checked && connection.CurrentlyConnected))
+                        continue;
+
+                    if (search.Length > 0 && !(connection.ConnectionName + " " + connection.Host + " " + connection.Description).ToLower().Contains(search))
+                        continue;
+
+                    ListViewItem item = new ListViewItem(connection.ConnectionName, connection.CurrentlyConnected ? 4 : 3);
+                    item.Tag = connection;
+                    item.SubItems.Add(connection.Host);
+                    item.SubItems.Add(folder.CategoryName).Tag = folder;
+                    item.SubItems.Add(connection.Description);
+                    item.SubItems.Add(connection.User);
+                    item.SubItems.Add(connection.Domain);
+                    item.SubItems.Add(connection.SavedPassword.Length > 0 ? "Yes" : "No");
+                    item.SubItems.Add(connection.PhysicalAddress);
+                    item.SubItems.Add(connection.CustomField1);
+                    item.SubItems.Add(connection.CustomField2);
+                    item.SubItems.Add(connection.CustomField3);
+                    item.SubItems.Add(connection.CustomField4);
+                    item.SubItems.Add(connection.CustomField5);
+                    ListViewDocumentList.Items.Add(item);
+                }
+            }
+
+            ListViewDocumentList.EndUpdate();
+        }
+
+        private void ListViewRemoteDesktopClientSettings_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+            {
+                ContextMenuRemoteDesktopConnectionProperties.Show(ListViewRemoteDesktopClientSettings.PointToScreen(e.Location));
+            }
+        }
+
+        private void ListViewSessionInformation_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            ListViewSortByColumn(ListViewSessionInformation, SessionInformationColumnSorter, e.Column);
+        }
+
+        private void ListViewSessionInformation_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
+        {
+            ToolBarSessionInformationUpdateControlState();
+        }
+
+        private void ListViewSessionInformation_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+            {
+                ContextMenuSessionList.Show(ListViewSessionInformation.PointToScreen(e.Location));
+            }
+        }
+
+        /// <summary>
+        /// A click on the sorted column reverses the order; a click on another column sorts by it
+        /// ascending.
+        /// </summary>
+        private void ListViewSortByColumn(ListView listView, ListViewColumnSorter sorter, int column)
+        {
+            if (column == sorter.SortColumn)
+            {
+                sorter.Order = sorter.Order == SortOrder.Ascending ? SortOrder.Descending : SortOrder.Ascending;
+            }
+            else
+            {
+                sorter.SortColumn = column;
+                sorter.Order = SortOrder.Ascending;
+            }
+
+            listView.Sort();
         }
 
         #endregion

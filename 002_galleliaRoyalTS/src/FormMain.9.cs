@@ -208,9 +208,9 @@ namespace gallelia.RoyalTS
 			if (selectedConnection.PostDisconnectTaskID.Trim().Length > 0) {
 				// The task ID may refer to a task no longer in the configuration; then nothing
 				// runs.
-				bool gotTask = TaskSettings.Configuration.Tasks.Exists(delegate(Task i) { return i.ID == selectedConnection.PostDisconnectTaskID; });
+				bool gotTask = TaskSettings.Configuration.Tasks.Exists(delegate(Task i) { return i.TaskID == selectedConnection.PostDisconnectTaskID; });
 				if (gotTask) {
-					var task = TaskSettings.Configuration.Tasks.Find(delegate(Task i) { return i.ID == selectedConnection.PostDisconnectTaskID; });
+					var task = TaskSettings.Configuration.Tasks.Find(delegate(Task i) { return i.TaskID == selectedConnection.PostDisconnectTaskID; });
 					// With the "last" condition set, the task runs only when no connection in the
 					// same folder is still connected. A connection that has no folder never runs
 					// it.

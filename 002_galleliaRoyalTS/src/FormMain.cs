@@ -8,6 +8,24 @@ namespace gallelia.RoyalTS
 {
 	public partial class FormMain : KryptonForm
 	{
+		#region DataMembers
+
+		public static ApplicationSettingsController ApplicationSettings = new ApplicationSettingsController();
+		public static KryptonManager KryptonManagerMain = new KryptonManager();
+		public static KryptonPalette KryptonPaletteMain = new KryptonPalette();
+
+		#endregion
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+
+			base.Dispose(disposing);
+		}
+
 
 		/// <summary>
 		/// Win32 message code (0x7E) that Windows sends to top-level windows after the display

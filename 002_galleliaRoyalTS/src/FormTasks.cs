@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using gallelia.IS.Library;
 
 namespace gallelia.RoyalTS {
 	/// <summary>
@@ -392,7 +391,7 @@ namespace gallelia.RoyalTS {
 		}
 
 		private void ToolTaskHelp_Click(object sender, EventArgs e) {
-			gallelia.IS.Library.ShellExtensions.ShellExecute("http://www.vendor.example/rtshelp/tasks.html");
+			ShellExtensions.ShellExecute("http://www.vendor.example/rtshelp/tasks.html");
 		}
 
 		private void ToolTaskMoveDown_Click(object sender, EventArgs e) {

@@ -23,6 +23,7 @@ namespace gallelia.RoyalTS {
         /// </summary>
         public enum Severities
             {
+            Security = 0,
             Information = 1,
             Warning = 2,
             Error = 3,

@@ -1,4 +1,3 @@
-using gallelia.RoyalTS.Configuration;
 
 namespace gallelia.RoyalTS
 {

@@ -14,7 +14,6 @@ namespace gallelia.RoyalTS
 
 	using LidorSystems.IntegralUI;
 	using LidorSystems.IntegralUI.Lists;
-	using LidorSystems.IntegralUI.Lists.HitTest;
 	using LidorSystems.IntegralUI.Lists.Style;
 	using LidorSystems.IntegralUI.Style;
 
@@ -603,18 +602,18 @@ namespace gallelia.RoyalTS
 			var screenToUse = Screen.PrimaryScreen;
 
             // Debug message
-            string debugMessage = "PrimaryScreen: {0}\n".FormatWith(screenToUse.DeviceName.Substring(0, 12));
+            string debugMessage = "PrimaryScreen: {0}\n".FormatWith(screenToUse.DeviceName.Substring(0, Math.Min(12, screenToUse.DeviceName.Length)));
             debugMessage += "Last saved screen name: {0}\n".FormatWith(screenName);
 
             // Loop through screens
             foreach (var screen in Screen.AllScreens)
             {
-                debugMessage += "Screen found: {0}\n".FormatWith(screen.DeviceName.Substring(0, 12));
+                debugMessage += "Screen found: {0}\n".FormatWith(screen.DeviceName.Substring(0, Math.Min(12, screen.DeviceName.Length)));
 
                 // Only the first 12 characters of the device name are compared. The saved screen
                 // name must therefore be stored in that same 12-character form. The first match
                 // wins.
-                if (screen.DeviceName.Substring(0, 12) == screenName)
+                if (screen.DeviceName.Substring(0, Math.Min(12, screen.DeviceName.Length)) == screenName)
                 {
                     screenToUse = screen;
                     

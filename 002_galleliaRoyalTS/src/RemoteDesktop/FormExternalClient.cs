@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Timers;
 using System.Windows.Forms;
-using gallelia.RoyalTS.Utilities;
 
 namespace gallelia.RoyalTS.RemoteDesktop
 {

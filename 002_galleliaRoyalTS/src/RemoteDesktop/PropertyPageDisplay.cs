@@ -448,8 +448,8 @@ namespace gallelia.RoyalTS.RemoteDesktop {
 			ComboBoxColorDepth.Items.Add(new ComboBoxItem("256 Colors (8 bit)", (int)RTSConnection.ColorDepthEnum.BPP8_256Colors));
 			ComboBoxColorDepth.Items.Add(new ComboBoxItem("High Color (15 bit)", (int)RTSConnection.ColorDepthEnum.BPP15_HighColor));
 			ComboBoxColorDepth.Items.Add(new ComboBoxItem("High Color (16 bit)", (int)RTSConnection.ColorDepthEnum.BPP16_HighColor));
-			ComboBoxColorDepth.Items.Add(new ComboBoxItem("True Color (24 bit)", (int)RTSConnection.ColorDepthEnum.BPP24_True));
-			ComboBoxColorDepth.Items.Add(new ComboBoxItem("True Color (32 bit)", (int)RTSConnection.ColorDepthEnum.BPP32_True));
+			ComboBoxColorDepth.Items.Add(new ComboBoxItem("True Color (24 bit)", (int)RTSConnection.ColorDepthEnum.BPP24_TrueColor));
+			ComboBoxColorDepth.Items.Add(new ComboBoxItem("True Color (32 bit)", (int)RTSConnection.ColorDepthEnum.BPP32_TrueColor));
 
 			ComboBoxDesktopSize.Items.Add("640 x 480");
 			ComboBoxDesktopSize.Items.Add("800 x 600");
@@ -617,10 +617,10 @@ namespace gallelia.RoyalTS.RemoteDesktop {
 				case RTSConnection.ColorDepthEnum.BPP16_HighColor:
 					ComboBoxColorDepth.SelectedIndex = 2;
 					break;
-				case RTSConnection.ColorDepthEnum.BPP24_True:
+				case RTSConnection.ColorDepthEnum.BPP24_TrueColor:
 					ComboBoxColorDepth.SelectedIndex = 3;
 					break;
-				case RTSConnection.ColorDepthEnum.BPP32_True:
+				case RTSConnection.ColorDepthEnum.BPP32_TrueColor:
 					ComboBoxColorDepth.SelectedIndex = 4;
 					break;
 				default:

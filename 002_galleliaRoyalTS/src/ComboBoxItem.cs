@@ -1,0 +1,35 @@
+namespace gallelia.RoyalTS
+{
+    /// <summary>
+    /// An item of a combo box that shows Text and carries a Value (an ID or an enum number).
+    /// </summary>
+    public class ComboBoxItem
+    {
+        private string text;
+        private object value;
+
+        public ComboBoxItem(string text, object value)
+        {
+            this.text = text;
+            this.value = value;
+        }
+
+        public string Text
+        {
+            get { return text; }
+        }
+
+        public object Value
+        {
+            get { return value; }
+        }
+
+        /// <summary>
+        /// The combo box shows this.
+        /// </summary>
+        public override string ToString()
+        {
+            return text;
+        }
+    }
+}
