@@ -31,8 +31,9 @@ namespace gallelia.RoyalTS
 
         private void ButtonOK_Click(object sender, EventArgs e)
         {
+            // Setting the result closes the modal dialog; a closing handler that cancels keeps it
+            // open.
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.Close();
         }
 
         protected override void Dispose(bool disposing)

@@ -477,13 +477,13 @@ namespace gallelia.RoyalTS
         #region Edit (legacy commands) | Delete
 
         /// <summary>
-        /// List deletion only applies while the remote desktop client panel is active and the list
-        /// has focus. Otherwise the focused tree node decides between deleting a folder or a single
+        /// List deletion only applies while the document list panel is active and the list has
+        /// focus. Otherwise the focused tree node decides between deleting a folder or a single
         /// connection.
         /// </summary>
         private void CmdEditOldDelete_Execute(object sender, EventArgs e)
         {
-            if (ContentPanelGetActive() == ContentPanel.RemoteDesktopClient && ListViewDocumentList.Focused == true)
+            if (ContentPanelGetActive() == ContentPanel.DocumentList && ListViewDocumentList.Focused == true)
             {
                 if (ListViewDocumentList.SelectedItems.Count > 0)
                 {

@@ -168,13 +168,13 @@ namespace gallelia.RoyalTS
 		
 		private void CmdEditOldSetAsDefault_Execute(object sender, EventArgs e)
 		{
-			// The selected connection object is blanked in place before being saved as the
-			// default, so its identity, host, notes and custom fields are not carried into new
-			// items.
+			// A copy of the selected connection is blanked before being saved as the default, so
+			// its identity, host, notes and custom fields are not carried into new items while
+			// the connection in the document keeps them.
 			if (this.IsRemoteDesktopConnectionNode() == true)
 			{
 				// CLEAR THE ITEM SPECIFIC VALUES BEFORE SAVING AS DEFAULT
-				RTSConnection TempConnection = this.RemoteDesktopConnectionGetFromNode();
+				RTSConnection TempConnection = (RTSConnection)this.RemoteDesktopConnectionGetFromNode().Clone();
 				// These fields identify a single item and must not become defaults.
 				TempConnection.CustomField1 = string.Empty;
 				TempConnection.CustomField2 = string.Empty;

@@ -547,7 +547,17 @@ namespace gallelia.RoyalTS
 
             if (form.DialogResult == DialogResult.OK)
             {
-                DocumentCurrent.ConnectionAdd(form.GetFolder(), form.GetModifiedConnection(), true, false);
+                RTSCategory Folder = form.GetFolder();
+
+                // An empty CategoryID means a new folder, which must have a name.
+                if (Folder.CategoryID == String.Empty && Folder.CategoryName == String.Empty)
+                {
+                    MessageBox.Show("You need to enter a folder name.", "Folder Name", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    e.Cancel = true;
+                    return;
+                }
+
+                DocumentCurrent.ConnectionAdd(Folder, form.GetModifiedConnection(), true, false);
             }
         }
 
@@ -555,12 +565,18 @@ namespace gallelia.RoyalTS
         {
             var form = new FormTasks(TaskSettings.Configuration);
 
-            if (form.ShowDialog(this) == DialogResult.OK)
-            {
-                TaskSettings.Configuration = form.TaskSettings;
-                TaskSettings.Save(Settings.Default.ConfigurationPath);
+            // The dialog has no OK button: it edits the task list in place and is closed from its
+            // window, or with Select Task, which hands back the task to run.
+            form.ShowDialog(this);
 
-                TaskUpdateMenuItems();
+            TaskSettings.Configuration = form.TaskSettings;
+            TaskSettings.Save(Settings.Default.ConfigurationPath);
+
+            TaskUpdateMenuItems();
+
+            if (form.SelectedTask != null)
+            {
+                TaskExecute(form.SelectedTask);
             }
         }
 

@@ -1410,6 +1410,8 @@ namespace gallelia.RoyalTS
             // 
             this.ToolQuickAddTextBox.Name = "ToolQuickAddTextBox";
             this.ToolQuickAddTextBox.Size = new System.Drawing.Size(100, 25);
+            // Mono lays a tool strip text box out at its text box's preferred width, which is 0.
+            this.ToolQuickAddTextBox.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             this.ToolQuickAddTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ToolQuickAddTextBox_KeyUp);
             // 
             // ToolQuickAddButton
@@ -2279,6 +2281,7 @@ namespace gallelia.RoyalTS
             // 
             this.ToolDocumentListSearchTextBox.Name = "ToolDocumentListSearchTextBox";
             this.ToolDocumentListSearchTextBox.Size = new System.Drawing.Size(200, 25);
+            this.ToolDocumentListSearchTextBox.TextBox.MinimumSize = new System.Drawing.Size(200, 0);
             this.ToolDocumentListSearchTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ToolDocumentListSearchTextBox_KeyUp);
             // 
             // ToolDocumentListSearchClear

@@ -748,11 +748,9 @@ namespace gallelia.RoyalTS.RemoteDesktop
 
         private void ButtonOK_Click(object sender, System.EventArgs e)
 		{
-			// Close modal
+			// Close modal: setting the result closes the dialog, so the caller sees OK instead of
+			// the default Cancel; a closing handler that cancels keeps it open.
 			DialogResult = DialogResult.OK;
-			// The result is set before closing so the caller sees OK instead of the default
-			// Cancel.
-			Close();
 		}
 
         /// <summary>

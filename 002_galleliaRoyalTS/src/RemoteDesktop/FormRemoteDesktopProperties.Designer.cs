@@ -49,8 +49,9 @@ namespace gallelia.RoyalTS.RemoteDesktop
             this.PropertyPageEditDisplay.ModifyConnection(ref this.ModifiedConnection);
             this.PropertyPageEditAdvanced.ModifyConnection(ref this.ModifiedConnection);
             this.PropertyPageEditTasks.ModifyConnection(ref this.ModifiedConnection);
+            // Setting the result closes the modal dialog once the pages are applied; a closing
+            // handler that cancels keeps it open.
             base.DialogResult = DialogResult.OK;
-            base.Close();
         }
 
         private void FormRemoteDesktopProperties_FormClosing(object sender, FormClosingEventArgs e)
@@ -238,7 +239,6 @@ namespace gallelia.RoyalTS.RemoteDesktop
             this.ButtonCancel.Text = "Cancel";
             this.ButtonCancel.UseVisualStyleBackColor = true;
             this.ButtonOK.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.ButtonOK.DialogResult = DialogResult.OK;
             this.ButtonOK.Location = new Point(0x181, 0x219);
             this.ButtonOK.Name = "ButtonOK";
             this.ButtonOK.Size = new Size(70, 0x18);

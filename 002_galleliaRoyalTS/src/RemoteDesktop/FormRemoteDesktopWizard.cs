@@ -447,8 +447,9 @@ public class FormRemoteDesktopWizard : ComponentFactory.Krypton.Toolkit.KryptonF
 			PropertyPageWizardAdvanced.ModifyConnection(ref ModifiedConnection);
       PropertyPageWizardTasks.ModifyConnection(ref ModifiedConnection);
 
+			// Setting the result closes the modal dialog; a closing handler that cancels keeps it
+			// open.
 			this.DialogResult = System.Windows.Forms.DialogResult.OK;
-			this.Close();
 		} else {
       if (TabControlRemoteDesktopWizard.SelectedIndex < 5) {
         TabControlRemoteDesktopWizard.SelectedIndex = TabControlRemoteDesktopWizard.SelectedIndex + 1;

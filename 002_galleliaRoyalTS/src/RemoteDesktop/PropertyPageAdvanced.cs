@@ -767,7 +767,7 @@ namespace gallelia.RoyalTS.RemoteDesktop
                 // FormDriveConfig_FormClosing relies on that first character.
                 formDiveconfig.CheckedListBoxDrives.Items.Add(FormatExtensions.FormatWith("{0} {1} [{2}]",
                                                                                                       currentDrive.Name.
-                                                                                                          Substring(0, 2),
+                                                                                                          Substring(0, Math.Min(2, currentDrive.Name.Length)),
                                                                                                       strDriveLabel,
                                                                                                       currentDrive.
                                                                                                           DriveType),

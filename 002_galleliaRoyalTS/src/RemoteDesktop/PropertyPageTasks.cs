@@ -157,6 +157,10 @@ namespace gallelia.RoyalTS.RemoteDesktop
 
 		private void SelectPostDisconnectTask()
 		{
+			// The change handler of the next line writes the 'no task' ID into the field, so the
+			// ID to look for is kept first.
+			string taskID = this.PostDisconnectTaskID;
+
 			// Go to the 'no task selected' item first.
 			// Just in case no item will be selected otherwise..
 			ComboBoxPostDisconnectTask.SelectedIndex = 0;
@@ -164,7 +168,7 @@ namespace gallelia.RoyalTS.RemoteDesktop
 			// loop through the items - if we found the id that is currently selected then select it.
 			foreach (ComboBoxItem item in ComboBoxPostDisconnectTask.Items)
 			{
-				if (item.Value.ToString() == this.PostDisconnectTaskID)
+				if (item.Value.ToString() == taskID)
 				{
 					ComboBoxPostDisconnectTask.SelectedItem = item;
 					break;
@@ -174,6 +178,10 @@ namespace gallelia.RoyalTS.RemoteDesktop
 
 		private void SelectPreConnectTask()
 		{
+			// The change handler of the next line writes the 'no task' ID into the field, so the
+			// ID to look for is kept first.
+			string taskID = this.PreConnectTaskID;
+
 			// Go to the 'no task selected' item first.
 			// Just in case no item will be selected otherwise..
 			ComboBoxPreConnectTask.SelectedIndex = 0;
@@ -183,7 +191,7 @@ namespace gallelia.RoyalTS.RemoteDesktop
 			{
 				// The comparison is case-sensitive. A null or unknown ID matches nothing and
 				// leaves the "no task" entry selected.
-				if (item.Value.ToString() == this.PreConnectTaskID)
+				if (item.Value.ToString() == taskID)
 				{
 					ComboBoxPreConnectTask.SelectedItem = item;
 					break;
