@@ -24,18 +24,6 @@ namespace gallelia.RoyalTS.Tests
 			FormMain.ApplicationSettings.Reset();
 		}
 
-		private static T Field<T>(object owner, string name)
-		{
-			return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
-		}
-
-		/// <summary>The text of a message box.</summary>
-		private static string Text(Form messageBox)
-		{
-			FieldInfo text = messageBox.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-			return text == null ? messageBox.Text : (string)text.GetValue(messageBox);
-		}
-
 		/// <summary>File > New: the document properties dialog with a name, OK.</summary>
 		private static FormMainHarness Start()
 		{
@@ -102,13 +90,13 @@ namespace gallelia.RoyalTS.Tests
 				main.OnDialog(d =>
 				{
 					var wizard = (FormRemoteDesktopWizard)d;
-					Button next = Field<Button>(wizard, "ButtonNext");
+					Button next = FormMainHarness.Field<Button>(wizard, "ButtonNext");
 					wizard.PropertyPageWizardMain.TextBoxName.Text = "srv1";
 					nextWithoutHost = next.Enabled;
 					wizard.PropertyPageWizardMain.TextBoxHost.Text = "srv1.example.test";
 					for (int page = 0; page < 5; page++)
 						next.PerformClick();
-					Field<PropertyPageFolder>(wizard, "PropertyPageWizardFolder").TextBoxNewFolder.Text = "Servers";
+					FormMainHarness.Field<PropertyPageFolder>(wizard, "PropertyPageWizardFolder").TextBoxNewFolder.Text = "Servers";
 					next.PerformClick();
 					return true;
 				});
@@ -141,7 +129,7 @@ namespace gallelia.RoyalTS.Tests
 				Assert.Equal("New Folder", main.Document.Categories[0].CategoryName);
 
 				string warning = null;
-				main.OnDialog(d => { warning = Text(d); return FormMainHarness.Click(d, "No"); });
+				main.OnDialog(d => { warning = FormMainHarness.MessageText(d); return FormMainHarness.Click(d, "No"); });
 				main.Call("ToolQuickAddTextBox_KeyUp", box, new KeyEventArgs(Keys.Enter));
 				Assert.Equal("An item with the name 'qa1' already exists in the current folder. Do you want to continue?", warning);
 				Assert.Equal(1, main.Document.GetOverallConnectionCount());
@@ -164,19 +152,19 @@ namespace gallelia.RoyalTS.Tests
 					if (properties != null && step == 0)
 					{
 						step = 1;
-						var mainPage = Field<PropertyPageMain>(d, "PropertyPageEditMain");
+						var mainPage = FormMainHarness.Field<PropertyPageMain>(d, "PropertyPageEditMain");
 						mainPage.TextBoxName.Text = "srv1b";
 						mainPage.TextBoxUserName.Text = "admin";
-						var notes = Field<PropertyPageNotes>(d, "PropertyPageEditNotes");
-						Field<TextBox>(notes, "TextBoxCustomField1").Text = "rack 4";
-						Field<TextBox>(notes, "HtmlTextboxNotes").Text = "<b>spare</b>";
-						Field<PropertyPageDisplay>(d, "PropertyPageEditDisplay").RadioButtonManual.Checked = true;
-						var advanced = Field<PropertyPageAdvanced>(d, "PropertyPageEditAdvanced");
+						var notes = FormMainHarness.Field<PropertyPageNotes>(d, "PropertyPageEditNotes");
+						FormMainHarness.Field<TextBox>(notes, "TextBoxCustomField1").Text = "rack 4";
+						FormMainHarness.Field<TextBox>(notes, "HtmlTextboxNotes").Text = "<b>spare</b>";
+						FormMainHarness.Field<PropertyPageDisplay>(d, "PropertyPageEditDisplay").RadioButtonManual.Checked = true;
+						var advanced = FormMainHarness.Field<PropertyPageAdvanced>(d, "PropertyPageEditAdvanced");
 						advanced.CheckBoxRedirectDiskDrives.Checked = true;
-						Field<ComboBox>(advanced, "ComboBoxGatewayServerUsageMethod").SelectedIndex = 1;
-						Field<ComboBox>(Field<PropertyPageTasks>(d, "PropertyPageEditTasks"), "ComboBoxPreConnectTask").SelectedIndex = 1;
-						Field<TabControl>(d, "TabControlRemoteDesktopClientProperties").SelectedIndex = 3;
-						d.BeginInvoke(new MethodInvoker(() => Field<Button>(advanced, "ButtonDiskDriveConfig").PerformClick()));
+						FormMainHarness.Field<ComboBox>(advanced, "ComboBoxGatewayServerUsageMethod").SelectedIndex = 1;
+						FormMainHarness.Field<ComboBox>(FormMainHarness.Field<PropertyPageTasks>(d, "PropertyPageEditTasks"), "ComboBoxPreConnectTask").SelectedIndex = 1;
+						FormMainHarness.Field<TabControl>(d, "TabControlRemoteDesktopClientProperties").SelectedIndex = 3;
+						d.BeginInvoke(new MethodInvoker(() => FormMainHarness.Field<Button>(advanced, "ButtonDiskDriveConfig").PerformClick()));
 					}
 					else if (d is FormRemoteDesktopDriveConfig && step == 1)
 					{
@@ -186,7 +174,7 @@ namespace gallelia.RoyalTS.Tests
 						drives.CheckedListBoxDrives.SetItemChecked(0, true);
 						FormMainHarness.Click(d, "OK");
 						Form owner = d.Owner ?? Application.OpenForms.OfType<FormRemoteDesktopProperties>().Single();
-						owner.BeginInvoke(new MethodInvoker(() => Field<Button>(Field<PropertyPageAdvanced>(owner, "PropertyPageEditAdvanced"), "ButtonGatewayServerConfig").PerformClick()));
+						owner.BeginInvoke(new MethodInvoker(() => FormMainHarness.Field<Button>(FormMainHarness.Field<PropertyPageAdvanced>(owner, "PropertyPageEditAdvanced"), "ButtonGatewayServerConfig").PerformClick()));
 					}
 					else if (d is FormRemoteDesktopGatewayConfig && step == 2)
 					{
@@ -197,19 +185,19 @@ namespace gallelia.RoyalTS.Tests
 					else if (properties != null && step == 3)
 					{
 						step = 4;
-						Field<PropertyPageFolder>(d, "PropertyPageEditFolder").RadioButtonNewFolder.Checked = true;
+						FormMainHarness.Field<PropertyPageFolder>(d, "PropertyPageEditFolder").RadioButtonNewFolder.Checked = true;
 						d.BeginInvoke(new MethodInvoker(() => FormMainHarness.Click(d, "OK")));
 					}
 					else if (d.Text == "Folder Name")
 					{
-						refusal = Text(d);
+						refusal = FormMainHarness.MessageText(d);
 						return FormMainHarness.Click(d, "OK");
 					}
 					else if (properties != null && step == 4 && refusal != null)
 					{
 						// Still open after the refusal.
 						step = 5;
-						Field<PropertyPageFolder>(d, "PropertyPageEditFolder").TextBoxNewFolder.Text = "Lab";
+						FormMainHarness.Field<PropertyPageFolder>(d, "PropertyPageEditFolder").TextBoxNewFolder.Text = "Lab";
 						FormMainHarness.Click(d, "OK");
 					}
 					return true;
@@ -267,8 +255,8 @@ namespace gallelia.RoyalTS.Tests
 				main.OnDialog(d =>
 				{
 					var bulk = (FormRemoteDesktopBulkEdit)d;
-					Field<CheckBox>(bulk, "CheckBoxOverrideDescription").Checked = true;
-					Field<TextBox>(bulk, "TextBoxDescription").Text = "web farm";
+					FormMainHarness.Field<CheckBox>(bulk, "CheckBoxOverrideDescription").Checked = true;
+					FormMainHarness.Field<TextBox>(bulk, "TextBoxDescription").Text = "web farm";
 					return FormMainHarness.Click(d, "OK");
 				});
 
@@ -285,7 +273,7 @@ namespace gallelia.RoyalTS.Tests
 			{
 				RTSConnection[] connections = Add(main, "Servers", "a1", "a2", "a3");
 				string question = null;
-				main.OnDialog(d => { question = Text(d); return FormMainHarness.Click(d, "Yes"); });
+				main.OnDialog(d => { question = FormMainHarness.MessageText(d); return FormMainHarness.Click(d, "Yes"); });
 
 				// The selection of the focused document list, not the tree's node.
 				Select(main, connections[0].ConnectionID, true);
@@ -296,7 +284,7 @@ namespace gallelia.RoyalTS.Tests
 				Assert.Equal(new[] { "a1", "a3" }, Names(main.Document.Categories[0]));
 
 				Select(main, connections[2].ConnectionID, true);
-				main.OnDialog(d => { question = Text(d); return FormMainHarness.Click(d, "No"); });
+				main.OnDialog(d => { question = FormMainHarness.MessageText(d); return FormMainHarness.Click(d, "No"); });
 				main.Execute("CmdEditOldDelete");
 				Assert.Equal("Are you sure you want to remove the selected item 'a3'?", question);
 				main.OnDialog(d => FormMainHarness.Click(d, "Yes"));
@@ -347,18 +335,18 @@ namespace gallelia.RoyalTS.Tests
 				bool okWhenBlank = true;
 				main.OnDialog(d =>
 				{
-					TextBox name = d is FormFolderProperties ? Field<TextBox>(d, "TextBoxName") : null;
+					TextBox name = d is FormFolderProperties ? FormMainHarness.Field<TextBox>(d, "TextBoxName") : null;
 					if (name != null && warning == null && maxLength == 0)
 					{
 						maxLength = name.MaxLength;
 						name.Text = " ";
-						okWhenBlank = Field<Button>(d, "ButtonOK").Enabled;
+						okWhenBlank = FormMainHarness.Field<Button>(d, "ButtonOK").Enabled;
 						name.Text = "Servers";
 						d.BeginInvoke(new MethodInvoker(() => FormMainHarness.Click(d, "OK")));
 					}
 					else if (name == null)
 					{
-						warning = Text(d);
+						warning = FormMainHarness.MessageText(d);
 						return FormMainHarness.Click(d, "No");
 					}
 					else if (warning != null && name.Text == "Servers")
@@ -387,7 +375,7 @@ namespace gallelia.RoyalTS.Tests
 				Add(main, "Servers", "a1", "a2");
 				Add(main, "Clients", "c1");
 				string question = null;
-				main.OnDialog(d => { question = Text(d); return FormMainHarness.Click(d, "Yes"); });
+				main.OnDialog(d => { question = FormMainHarness.MessageText(d); return FormMainHarness.Click(d, "Yes"); });
 				Select(main, main.Document.Categories[0].CategoryID, true);
 
 				main.Execute("CmdEditOldDelete");

@@ -1,9 +1,11 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
+using Xunit;
 
 // The program's forms share one UI thread and static state: tests run one at a time.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -79,6 +81,31 @@ namespace gallelia.RoyalTS.Tests
 		{
 			for (int i = 0; i < 20; i++)
 				Application.DoEvents();
+		}
+
+		/// <summary>
+		/// Pumps the UI until the condition holds, 15 seconds at most.
+		/// </summary>
+		public static void PumpUntil(Func<bool> done)
+		{
+			Stopwatch watch = Stopwatch.StartNew();
+			while (!done() && watch.Elapsed < TimeSpan.FromSeconds(15))
+				Pump();
+			Assert.True(done());
+		}
+
+		/// <summary>
+		/// The text of a message box (Mono keeps it in a field of its own).
+		/// </summary>
+		public static string MessageText(Form messageBox)
+		{
+			FieldInfo text = messageBox.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+			return text == null ? messageBox.Text : (string)text.GetValue(messageBox);
+		}
+
+		public static T Field<T>(object owner, string name)
+		{
+			return (T)owner.GetType().GetField(name, Members).GetValue(owner);
 		}
 
 		public T Get<T>(string name)

@@ -86,28 +86,13 @@ namespace gallelia.RoyalTS.Tests
 			return main.Call("ContentPanelGetActive").ToString();
 		}
 
-		private static void PumpUntil(Func<bool> done)
-		{
-			Stopwatch watch = Stopwatch.StartNew();
-			while (!done() && watch.Elapsed < TimeSpan.FromSeconds(15))
-				FormMainHarness.Pump();
-			Assert.True(done());
-		}
-
-		/// <summary>The text of a message box.</summary>
-		private static string Text(Form messageBox)
-		{
-			FieldInfo text = messageBox.GetType().GetField("msgbox_text", Any);
-			return text == null ? messageBox.Text : (string)text.GetValue(messageBox);
-		}
-
 		/// <summary>Get Session Information, and the list it fills.</summary>
 		private static ListView GetSessions(FormMainHarness main)
 		{
 			ListView sessions = main.Get<ListView>("ListViewSessionInformation");
 			sessions.Items.Clear();
 			main.Execute("CmdSessionGetInformation");
-			PumpUntil(() => sessions.Items.Count > 0);
+			FormMainHarness.PumpUntil(() => sessions.Items.Count > 0);
 			return sessions;
 		}
 
@@ -273,7 +258,7 @@ namespace gallelia.RoyalTS.Tests
 				main.Execute("CmdSessionSendMessage");
 				Assert.EndsWith("msg\t2\tNotice\tPlease log off\n", File.ReadAllText(SessionsFile));
 
-				main.OnDialog(d => Text(d).Contains("reset the selected session") && FormMainHarness.Click(d, "Yes"));
+				main.OnDialog(d => FormMainHarness.MessageText(d).Contains("reset the selected session") && FormMainHarness.Click(d, "Yes"));
 				main.Execute("CmdSessionReset");
 				Assert.DoesNotContain("bob", File.ReadAllText(SessionsFile));
 				Assert.Equal(new[] { "1", "3" }, GetSessions(main).Items.Cast<ListViewItem>().Select(i => i.Text));
@@ -345,7 +330,7 @@ namespace gallelia.RoyalTS.Tests
 				FormMain.ApplicationSettings.Configuration.ReadSessionInfo = true;
 				Log.Instance.Clear();
 				Assert.True(listed(connections[0]));
-				PumpUntil(() => sessions.Items.Count == 3);
+				FormMainHarness.PumpUntil(() => sessions.Items.Count == 3);
 			}
 		}
 
@@ -356,7 +341,7 @@ namespace gallelia.RoyalTS.Tests
 			{
 				Select(main, NewDocument(main, "nosuchhost.invalid")[0]);
 				main.Execute("CmdSessionGetInformation");
-				PumpUntil(() => main.Logged("The remote server 'nosuchhost.invalid' returned no sessions."));
+				FormMainHarness.PumpUntil(() => main.Logged("The remote server 'nosuchhost.invalid' returned no sessions."));
 				FormMainHarness.Pump();
 				Assert.StartsWith("The remote server 'nosuchhost.invalid' returned no sessions.", main.Get<ToolStripStatusLabel>("StatusLabelMessage").Text);
 				Assert.Empty(main.Get<ListView>("ListViewSessionInformation").Items);

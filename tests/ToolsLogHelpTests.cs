@@ -35,26 +35,6 @@ namespace gallelia.RoyalTS.Tests
 			Directory.Delete(Folder, true);
 		}
 
-		private static T Field<T>(object owner, string name)
-		{
-			return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
-		}
-
-		/// <summary>The text of a message box.</summary>
-		private static string Text(Form messageBox)
-		{
-			FieldInfo text = messageBox.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-			return text == null ? messageBox.Text : (string)text.GetValue(messageBox);
-		}
-
-		private static void PumpUntil(Func<bool> done)
-		{
-			Stopwatch watch = Stopwatch.StartNew();
-			while (!done() && watch.Elapsed < TimeSpan.FromSeconds(15))
-				FormMainHarness.Pump();
-			Assert.True(done());
-		}
-
 		/// <summary>A document with the folder "Web" and its connection web1 (host web1.example.test), selected in the tree.</summary>
 		private static RTSConnection AddSelectedConnection(FormMainHarness main)
 		{
@@ -80,7 +60,7 @@ namespace gallelia.RoyalTS.Tests
 					if (d is FormTasks && step == 0)
 					{
 						step = 1;
-						d.BeginInvoke(new MethodInvoker(() => Field<ToolStripButton>(d, "ToolTasksNew").PerformClick()));
+						d.BeginInvoke(new MethodInvoker(() => FormMainHarness.Field<ToolStripButton>(d, "ToolTasksNew").PerformClick()));
 					}
 					else if (d is FormTaskDetails && step == 1)
 					{
@@ -91,7 +71,7 @@ namespace gallelia.RoyalTS.Tests
 						details.TextBoxParameter.Text = Folder + "/";
 						details.TextBoxParameter.SelectionStart = details.TextBoxParameter.Text.Length;
 						// The $Field$ list: the connection's fields.
-						Field<ContextMenuStrip>(details, "ContextMenuFlyout").Items.Cast<ToolStripItem>().Single(i => i.Text == "Host").PerformClick();
+						FormMainHarness.Field<ContextMenuStrip>(details, "ContextMenuFlyout").Items.Cast<ToolStripItem>().Single(i => i.Text == "Host").PerformClick();
 						details.CheckBoxRequiresConfirmation.Checked = true;
 						details.CheckBoxQuickAccess.Checked = true;
 						FormMainHarness.Click(details, "OK");
@@ -111,7 +91,7 @@ namespace gallelia.RoyalTS.Tests
 
 				// Tools > Tasks > Touch host, after its confirmation.
 				main.Get<ToolStripMenuItem>("MenuToolsTasks").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Touch host").PerformClick();
-				PumpUntil(() => File.Exists(Path.Combine(Folder, "web1.example.test")));
+				FormMainHarness.PumpUntil(() => File.Exists(Path.Combine(Folder, "web1.example.test")));
 				Assert.True(main.Logged("Task 'Touch host' executed for item 'web1'"));
 			}
 		}
@@ -163,10 +143,10 @@ namespace gallelia.RoyalTS.Tests
 						options.CheckBoxMinimizeToSysTray.Checked = true;
 						options.CheckBoxPromptPassword.Checked = true;
 						options.CheckBoxSessionInfo.Checked = true;
-						Field<ComboBox>(options, "ComboBoxLogging").SelectedIndex = 1;
-						Field<CheckBox>(options, "CheckBoxEventLog").Checked = true;
-						Field<ComboBox>(options, "ComboBoxTheme").SelectedIndex = 6;
-						Field<CheckBox>(options, "CheckBoxRenderFormChrome").Checked = true;
+						FormMainHarness.Field<ComboBox>(options, "ComboBoxLogging").SelectedIndex = 1;
+						FormMainHarness.Field<CheckBox>(options, "CheckBoxEventLog").Checked = true;
+						FormMainHarness.Field<ComboBox>(options, "ComboBoxTheme").SelectedIndex = 6;
+						FormMainHarness.Field<CheckBox>(options, "CheckBoxRenderFormChrome").Checked = true;
 						options.CheckBoxCheckForUpdates.Checked = true;
 						options.CheckBoxUseProxyServer.Checked = true;
 						options.TextBoxProxyServer.Text = "127.0.0.1";
@@ -177,7 +157,7 @@ namespace gallelia.RoyalTS.Tests
 					}
 					else if (options == null)
 					{
-						startupFileMessage = Text(d);
+						startupFileMessage = FormMainHarness.MessageText(d);
 						step = 2;
 						return FormMainHarness.Click(d, "OK");
 					}
@@ -217,7 +197,7 @@ namespace gallelia.RoyalTS.Tests
 				Assert.True(defaults.DefaultValues.RdpPort == 3390 && defaults.DefaultValues.ConnectToConsole);
 
 				// The check for updates at start finds no server behind the proxy: a warning only.
-				PumpUntil(() => Log.Instance.GetLogEntries().Any(e => e.Severity == LogEntry.Severities.Warning && e.Message == "Checking for updates failed."));
+				FormMainHarness.PumpUntil(() => Log.Instance.GetLogEntries().Any(e => e.Severity == LogEntry.Severities.Warning && e.Message == "Checking for updates failed."));
 				form.Close();
 			}
 		}
@@ -265,7 +245,7 @@ namespace gallelia.RoyalTS.Tests
 				Log.Instance.Add(LogEntry.Severities.Warning, "Application", "Newest entry", "First line\nSecond line");
 				main.Execute("CmdViewShowLog");
 				FormLog log = Application.OpenForms.OfType<FormLog>().Single();
-				GridView view = Field<GridView>(log, "GridViewLogEntries");
+				GridView view = FormMainHarness.Field<GridView>(log, "GridViewLogEntries");
 				Assert.Equal("Newest entry", ((LogEntry)view.GetRow(0)).Message);
 
 				// Each offered format, written where the save dialog is told to.
@@ -278,14 +258,14 @@ namespace gallelia.RoyalTS.Tests
 				{
 					string file = Path.Combine(Folder, "log." + format[1]);
 					// The user browses to the folder, then types the name into Mono's own save dialog.
-					Field<SaveFileDialog>(log, "LogSaveDialog").InitialDirectory = Folder;
+					FormMainHarness.Field<SaveFileDialog>(log, "LogSaveDialog").InitialDirectory = Folder;
 					main.OnDialog(d =>
 					{
-						((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Field<SaveFileDialog>(log, "LogSaveDialog"))).Text = Path.GetFileName(file);
+						((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(FormMainHarness.Field<SaveFileDialog>(log, "LogSaveDialog"))).Text = Path.GetFileName(file);
 						d.BeginInvoke(new MethodInvoker(() => FormMainHarness.Click(d, "Save")));
 						return true;
 					});
-					Field<ToolStripItem>(log, format[0]).PerformClick();
+					FormMainHarness.Field<ToolStripItem>(log, format[0]).PerformClick();
 					string content = File.ReadAllText(file);
 					Assert.StartsWith(format[2], content.TrimStart('\uFEFF'));
 					Assert.True(format[1] == "mht" || content.Contains("Newest entry"));
@@ -293,22 +273,22 @@ namespace gallelia.RoyalTS.Tests
 				new XmlDocument().Load(Path.Combine(Folder, "log.xls"));
 
 				// Copy the entry as text and as HTML, with the system information; not anonymised.
-				Field<ListView>(log, "GridControlLogEntries").Items[0].Selected = true;
+				FormMainHarness.Field<ListView>(log, "GridControlLogEntries").Items[0].Selected = true;
 				main.OnDialog(d => FormMainHarness.Click(d, "No"));
-				Field<ToolStripItem>(log, "ToolLogEntryCopyToClipboardText").PerformClick();
+				FormMainHarness.Field<ToolStripItem>(log, "ToolLogEntryCopyToClipboardText").PerformClick();
 				string text = Clipboard.GetText();
 				Assert.Contains("     RDP Version: stand-in", text);
 				Assert.Contains("(" + new ROOT.CIMV2.OperatingSystem0().Caption, text);
 				Assert.Contains("         Message: Newest entry", text);
-				Field<ToolStripItem>(log, "ToolLogEntryCopyToClipboard").PerformClick();
+				FormMainHarness.Field<ToolStripItem>(log, "ToolLogEntryCopyToClipboard").PerformClick();
 				Assert.Contains("<B>Remote Desktop Client:</B> stand-in", Clipboard.GetText(TextDataFormat.Html));
 
 				// Refresh shows later entries; Clear empties the log after its confirmation.
 				Log.Instance.Add(LogEntry.Severities.Information, "Application", "Later entry", string.Empty);
-				Field<ToolStripItem>(log, "ToolLogRefresh").PerformClick();
+				FormMainHarness.Field<ToolStripItem>(log, "ToolLogRefresh").PerformClick();
 				Assert.Equal("Later entry", ((LogEntry)view.GetRow(0)).Message);
 				main.OnDialog(d => FormMainHarness.Click(d, "Yes"));
-				Field<ToolStripItem>(log, "ToolLogClear").PerformClick();
+				FormMainHarness.Field<ToolStripItem>(log, "ToolLogClear").PerformClick();
 				Assert.Null(view.GetRow(0));
 				log.Close();
 			}
@@ -332,18 +312,18 @@ namespace gallelia.RoyalTS.Tests
 			{
 				try
 				{
-					PumpUntil(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } });
+					FormMainHarness.PumpUntil(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } });
 					FormMain.ApplicationSettings.Configuration.UseProxyServer = true;
 					FormMain.ApplicationSettings.Configuration.ProxyServerAddress = "127.0.0.1";
 					FormMain.ApplicationSettings.Configuration.ProxyServerPort = port;
 					string shown = null;
 					main.OnDialog(d =>
 					{
-						shown = Text(d);
+						shown = FormMainHarness.MessageText(d);
 						return FormMainHarness.Click(d, "No") || FormMainHarness.Click(d, "OK");
 					});
 					main.Execute("CmdHelpCheckForUpdates");
-					PumpUntil(() => shown != null);
+					FormMainHarness.PumpUntil(() => shown != null);
 					return shown;
 				}
 				finally
@@ -376,7 +356,7 @@ namespace gallelia.RoyalTS.Tests
 					FormLicense licenseForm = d as FormLicense;
 					if (about != null && version == null)
 					{
-						version = Field<Label>(about, "LabelVersion").Text;
+						version = FormMainHarness.Field<Label>(about, "LabelVersion").Text;
 						licence = about.LabelLicense.Text;
 						about.BeginInvoke(new MethodInvoker(about.ButtonLicense.PerformClick));
 					}
@@ -394,7 +374,7 @@ namespace gallelia.RoyalTS.Tests
 					}
 					else if (about == null && licenseForm == null)
 					{
-						refusal = Text(d);
+						refusal = FormMainHarness.MessageText(d);
 						return FormMainHarness.Click(d, "OK");
 					}
 					else if (about != null && stayedOpen)

@@ -1,7 +1,7 @@
 namespace gallelia.RoyalTS
 {
     /// <summary>
-    /// An item of a combo box that shows Text and carries a Value (an ID or an enum number).
+    /// An item of a combo box that shows its text and carries a Value (an ID or an enum number).
     /// </summary>
     public class ComboBoxItem
     {
@@ -12,11 +12,6 @@ namespace gallelia.RoyalTS
         {
             this.text = text;
             this.value = value;
-        }
-
-        public string Text
-        {
-            get { return text; }
         }
 
         public object Value

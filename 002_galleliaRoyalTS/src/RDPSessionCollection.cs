@@ -8,12 +8,6 @@ namespace gallelia.RoyalTS
     /// </summary>
     public class RDPSessionCollection : CollectionBase
     {
-        public RDPSession this[int index]
-        {
-            get { return List[index] as RDPSession; }
-        }
-
-
         public int Add(RDPSession value)
         {
             return List.Add(value);

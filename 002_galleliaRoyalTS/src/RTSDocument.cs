@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
@@ -140,7 +141,7 @@ namespace gallelia.RoyalTS
         {
             Initialize();
             IsDirty = false;
-            LogAdd(LogEntry.Severities.Debug, LogEntry.LOG_ACTION_FILE, RTSConstants.LOG_DOCUMENT_CLEARED, string.Empty, string.Empty, string.Empty, string.Empty);
+            Log.Instance.Add(LogEntry.Severities.Debug, LogEntry.LOG_ACTION_FILE, RTSConstants.LOG_DOCUMENT_CLEARED, string.Empty);
 
             if (raiseEvent)
             {
@@ -232,12 +233,12 @@ namespace gallelia.RoyalTS
             }
             catch (Exception ex)
             {
-                LogAdd(LogEntry.Severities.Error, LogEntry.LOG_ACTION_FILE, RTSConstants.LOG_DOCUMENT_SAVE_FAILED.FormatWith(DocumentName, FileName, ex.Message), string.Empty, string.Empty, string.Empty, ex.ToString());
+                Log.Instance.Add(LogEntry.Severities.Error, LogEntry.LOG_ACTION_FILE, RTSConstants.LOG_DOCUMENT_SAVE_FAILED.FormatWith(DocumentName, FileName, ex.Message), ex.ToString());
                 throw;
             }
 
             IsDirty = false;
-            LogAdd(LogEntry.Severities.Information, LogEntry.LOG_ACTION_FILE, RTSConstants.LOG_DOCUMENT_SAVED.FormatWith(DocumentName, FileName), string.Empty, string.Empty, string.Empty, string.Empty);
+            Log.Instance.Add(LogEntry.Severities.Information, LogEntry.LOG_ACTION_FILE, RTSConstants.LOG_DOCUMENT_SAVED.FormatWith(DocumentName, FileName), string.Empty);
         }
 
         /// <summary>
@@ -254,7 +255,7 @@ namespace gallelia.RoyalTS
             }
             catch (Exception ex)
             {
-                LogAdd(LogEntry.Severities.Error, LogEntry.LOG_ACTION_FILE, RTSConstants.LOG_UILOCK_ERROR.FormatWith(ex.Message), string.Empty, string.Empty, string.Empty, ex.ToString());
+                Log.Instance.Add(LogEntry.Severities.Error, LogEntry.LOG_ACTION_FILE, RTSConstants.LOG_UILOCK_ERROR.FormatWith(ex.Message), ex.ToString());
                 return false;
             }
         }
@@ -348,7 +349,7 @@ namespace gallelia.RoyalTS
 
             Categories.Add(folder);
             IsDirty = true;
-            LogAdd(LogEntry.Severities.Information, LogEntry.LOG_ACTION_EDIT, RTSConstants.LOG_FOLDER_ADD.FormatWith(folder.CategoryName), folder.CategoryID, folder.CategoryName, LogEntry.LOG_ITEMTYPE_FOLDER, string.Empty);
+            LogAdd(LogEntry.LOG_ACTION_EDIT, RTSConstants.LOG_FOLDER_ADD.FormatWith(folder.CategoryName), folder.CategoryID, folder.CategoryName, LogEntry.LOG_ITEMTYPE_FOLDER, string.Empty);
 
             if (!bulk)
             {
@@ -371,7 +372,7 @@ namespace gallelia.RoyalTS
 
             if (writeLog)
             {
-                LogAdd(LogEntry.Severities.Information, LogEntry.LOG_ACTION_EDIT, RTSConstants.LOG_FOLDER_MODIFIED.FormatWith(folder.CategoryName), folder.CategoryID, folder.CategoryName, LogEntry.LOG_ITEMTYPE_FOLDER, string.Empty);
+                LogAdd(LogEntry.LOG_ACTION_EDIT, RTSConstants.LOG_FOLDER_MODIFIED.FormatWith(folder.CategoryName), folder.CategoryID, folder.CategoryName, LogEntry.LOG_ITEMTYPE_FOLDER, string.Empty);
             }
 
             if (!bulk)
@@ -390,7 +391,7 @@ namespace gallelia.RoyalTS
 
             if (writeLog)
             {
-                LogAdd(LogEntry.Severities.Information, LogEntry.LOG_ACTION_EDIT, RTSConstants.LOG_FOLDER_DELETE.FormatWith(folder.CategoryName), folder.CategoryID, folder.CategoryName, LogEntry.LOG_ITEMTYPE_FOLDER, string.Empty);
+                LogAdd(LogEntry.LOG_ACTION_EDIT, RTSConstants.LOG_FOLDER_DELETE.FormatWith(folder.CategoryName), folder.CategoryID, folder.CategoryName, LogEntry.LOG_ITEMTYPE_FOLDER, string.Empty);
             }
 
             if (!bulk)
@@ -401,26 +402,12 @@ namespace gallelia.RoyalTS
 
         public void FolderMoveUp(string categoryID)
         {
-            int index = Categories.IndexOfID(categoryID);
-            if (index < 1) return;
-
-            RTSCategory folder = Categories[index];
-            Categories.RemoveAt(index);
-            Categories.Insert(index - 1, folder);
-            IsDirty = true;
-            OnDocumentChanged(new DocumentChangedEventArgs(categoryID));
+            MoveItem(Categories, Categories.IndexOfID(categoryID), -1, categoryID);
         }
 
         public void FolderMoveDown(string categoryID)
         {
-            int index = Categories.IndexOfID(categoryID);
-            if (index < 0 || index >= Categories.Count - 1) return;
-
-            RTSCategory folder = Categories[index];
-            Categories.RemoveAt(index);
-            Categories.Insert(index + 1, folder);
-            IsDirty = true;
-            OnDocumentChanged(new DocumentChangedEventArgs(categoryID));
+            MoveItem(Categories, Categories.IndexOfID(categoryID), 1, categoryID);
         }
 
         /// <summary>
@@ -462,7 +449,7 @@ namespace gallelia.RoyalTS
         {
             Categories.Sort(FolderComparer.SortingFields.Name, ascDesc);
             IsDirty = true;
-            LogAdd(LogEntry.Severities.Information, LogEntry.LOG_ACTION_EDIT, logMessage, string.Empty, string.Empty, string.Empty, string.Empty);
+            Log.Instance.Add(LogEntry.Severities.Information, LogEntry.LOG_ACTION_EDIT, logMessage, string.Empty);
             OnDocumentChanged(new DocumentChangedEventArgs(string.Empty));
         }
 
@@ -611,7 +598,7 @@ namespace gallelia.RoyalTS
         public void ConnectionSetConnected(RTSConnection connection, bool bulk)
         {
             connection.CurrentlyConnected = true;
-            LogAdd(LogEntry.Severities.Information, LogEntry.LOG_ACTION_CONNECT, RTSConstants.LOG_REMOTEDESKTOPCLIENT_CONNECTED.FormatWith(connection.ConnectionName, connection.Host), connection.ConnectionID, connection.ConnectionName, LogEntry.LOG_ITEMTYPE_RDC, string.Empty, connection);
+            LogAdd(LogEntry.LOG_ACTION_CONNECT, RTSConstants.LOG_REMOTEDESKTOPCLIENT_CONNECTED.FormatWith(connection.ConnectionName, connection.Host), connection.ConnectionID, connection.ConnectionName, LogEntry.LOG_ITEMTYPE_RDC, string.Empty, connection);
 
             if (!bulk)
             {
@@ -636,7 +623,7 @@ namespace gallelia.RoyalTS
                 IsDirty = true;
             }
 
-            LogAdd(LogEntry.Severities.Information, LogEntry.LOG_ACTION_DISCONNECT, RTSConstants.LOG_REMOTEDESKTOPCLIENT_DISCONNECTED.FormatWith(message), connection.ConnectionID, connection.ConnectionName, LogEntry.LOG_ITEMTYPE_RDC, string.Empty, connection);
+            LogAdd(LogEntry.LOG_ACTION_DISCONNECT, RTSConstants.LOG_REMOTEDESKTOPCLIENT_DISCONNECTED.FormatWith(message), connection.ConnectionID, connection.ConnectionName, LogEntry.LOG_ITEMTYPE_RDC, string.Empty, connection);
 
             if (!bulk)
             {
@@ -647,27 +634,13 @@ namespace gallelia.RoyalTS
         public void ConnectionMoveUp(string categoryID, string connectionID)
         {
             RTSConnectionCollection connections = FolderGetFromID(categoryID).Connections;
-            int index = connections.IndexOfID(connectionID);
-            if (index < 1) return;
-
-            RTSConnection connection = connections[index];
-            connections.RemoveAt(index);
-            connections.Insert(index - 1, connection);
-            IsDirty = true;
-            OnDocumentChanged(new DocumentChangedEventArgs(connectionID));
+            MoveItem(connections, connections.IndexOfID(connectionID), -1, connectionID);
         }
 
         public void ConnectionMoveDown(string categoryID, string connectionID)
         {
             RTSConnectionCollection connections = FolderGetFromID(categoryID).Connections;
-            int index = connections.IndexOfID(connectionID);
-            if (index < 0 || index >= connections.Count - 1) return;
-
-            RTSConnection connection = connections[index];
-            connections.RemoveAt(index);
-            connections.Insert(index + 1, connection);
-            IsDirty = true;
-            OnDocumentChanged(new DocumentChangedEventArgs(connectionID));
+            MoveItem(connections, connections.IndexOfID(connectionID), 1, connectionID);
         }
 
         /// <summary>
@@ -727,22 +700,20 @@ namespace gallelia.RoyalTS
 
         public void ConnectionSortAscending(string categoryID)
         {
-            ConnectionSort(FolderGetFromID(categoryID), ConnectionComparer.SortAscDesc.Asc);
-            LogAdd(LogEntry.Severities.Information, LogEntry.LOG_ACTION_EDIT, RTSConstants.LOG_SORT_CONNECTION_ASCENDING.FormatWith(FolderGetFromID(categoryID).CategoryName), string.Empty, string.Empty, string.Empty, string.Empty);
-            OnDocumentChanged(new DocumentChangedEventArgs(string.Empty));
+            ConnectionSort(FolderGetFromID(categoryID), ConnectionComparer.SortAscDesc.Asc, RTSConstants.LOG_SORT_CONNECTION_ASCENDING);
         }
 
         public void ConnectionSortDescending(string categoryID)
         {
-            ConnectionSort(FolderGetFromID(categoryID), ConnectionComparer.SortAscDesc.Desc);
-            LogAdd(LogEntry.Severities.Information, LogEntry.LOG_ACTION_EDIT, RTSConstants.LOG_SORT_CONNECTION_DESCENDING.FormatWith(FolderGetFromID(categoryID).CategoryName), string.Empty, string.Empty, string.Empty, string.Empty);
-            OnDocumentChanged(new DocumentChangedEventArgs(string.Empty));
+            ConnectionSort(FolderGetFromID(categoryID), ConnectionComparer.SortAscDesc.Desc, RTSConstants.LOG_SORT_CONNECTION_DESCENDING);
         }
 
-        private void ConnectionSort(RTSCategory folder, ConnectionComparer.SortAscDesc ascDesc)
+        private void ConnectionSort(RTSCategory folder, ConnectionComparer.SortAscDesc ascDesc, string logMessage)
         {
             folder.Connections.Sort(ConnectionComparer.SortingFields.Name, ascDesc);
             IsDirty = true;
+            Log.Instance.Add(LogEntry.Severities.Information, LogEntry.LOG_ACTION_EDIT, logMessage.FormatWith(folder.CategoryName), string.Empty);
+            OnDocumentChanged(new DocumentChangedEventArgs(string.Empty));
         }
 
         #endregion
@@ -767,11 +738,11 @@ namespace gallelia.RoyalTS
             Categories.Sort(FolderComparer.SortingFields.Name, folderOrder);
             foreach (RTSCategory category in Categories)
             {
-                ConnectionSort(category, connectionOrder);
+                category.Connections.Sort(ConnectionComparer.SortingFields.Name, connectionOrder);
             }
 
             IsDirty = true;
-            LogAdd(LogEntry.Severities.Information, LogEntry.LOG_ACTION_EDIT, logMessage, string.Empty, string.Empty, string.Empty, string.Empty);
+            Log.Instance.Add(LogEntry.Severities.Information, LogEntry.LOG_ACTION_EDIT, logMessage, string.Empty);
             OnDocumentChanged(new DocumentChangedEventArgs(string.Empty));
         }
 
@@ -807,20 +778,35 @@ namespace gallelia.RoyalTS
             return FolderGetFromID(folder.CategoryID);
         }
 
+        /// <summary>
+        /// Moves the item at index by offset (-1 up, 1 down); at either end nothing changes.
+        /// </summary>
+        private void MoveItem(IList items, int index, int offset, string selectedItemID)
+        {
+            if (index < 0 || index + offset < 0 || index + offset >= items.Count) return;
+
+            object item = items[index];
+            items.RemoveAt(index);
+            items.Insert(index + offset, item);
+            IsDirty = true;
+            OnDocumentChanged(new DocumentChangedEventArgs(selectedItemID));
+        }
+
         private void LogConnection(string message, RTSCategory folder, RTSConnection connection)
         {
-            LogAdd(LogEntry.Severities.Information, LogEntry.LOG_ACTION_EDIT, message, connection.ConnectionID, connection.ConnectionName, LogEntry.LOG_ITEMTYPE_RDC, RTSConstants.LOG_CONNECTION_DETAILS.FormatWith(folder.CategoryID, connection.ConnectionID), connection);
+            LogAdd(LogEntry.LOG_ACTION_EDIT, message, connection.ConnectionID, connection.ConnectionName, LogEntry.LOG_ITEMTYPE_RDC, RTSConstants.LOG_CONNECTION_DETAILS.FormatWith(folder.CategoryID, connection.ConnectionID), connection);
         }
 
         /// <summary>
-        /// Adds a log entry; with a connection, its host and user are the remote ones.
+        /// Adds an information entry about an item; with a connection, its host and user are the
+        /// remote ones.
         /// </summary>
-        private void LogAdd(LogEntry.Severities severity, string action, string message, string itemID, string itemName, string itemType, string details, RTSConnection connection = null)
+        private void LogAdd(string action, string message, string itemID, string itemName, string itemType, string details, RTSConnection connection = null)
         {
             Log.Instance.Add(new LogEntry
             {
                 TimeStamp = DateTime.Now,
-                Severity = severity,
+                Severity = LogEntry.Severities.Information,
                 Action = action,
                 Message = message,
                 Details = details,

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -61,16 +60,13 @@ namespace gallelia.RoyalTS
 
         /// <summary>
         /// Reverses Encrypt. An empty or null value gives an empty string; a wrong key or a value
-        /// that Encrypt did not make throws a CryptographicException or FormatException.
+        /// that Encrypt did not make throws.
         /// </summary>
         public static string Decrypt(this string value, string key)
         {
             if (string.IsNullOrEmpty(value)) return string.Empty;
 
             byte[] data = Convert.FromBase64String(value);
-            if (data.Length < SALT_SIZE + 16)
-                throw new CryptographicException("The value is too short to be encrypted data.");
-
             byte[] salt = new byte[SALT_SIZE];
             Buffer.BlockCopy(data, 0, salt, 0, SALT_SIZE);
 
@@ -111,7 +107,7 @@ namespace gallelia.RoyalTS
             using (MD5 md5 = MD5.Create())
             using (TripleDES des = TripleDES.Create())
             {
-                des.Key = md5.ComputeHash(Encoding.UTF8.GetBytes(key ?? string.Empty));
+                des.Key = md5.ComputeHash(Encoding.UTF8.GetBytes(key));
                 des.Mode = CipherMode.ECB;
                 des.Padding = PaddingMode.PKCS7;
                 using (ICryptoTransform decryptor = des.CreateDecryptor())
@@ -127,7 +123,7 @@ namespace gallelia.RoyalTS
             aes.KeySize = 256;
             aes.Mode = CipherMode.CBC;
             aes.Padding = PaddingMode.PKCS7;
-            using (Rfc2898DeriveBytes derive = new Rfc2898DeriveBytes(key ?? string.Empty, salt, KEY_ITERATIONS))
+            using (Rfc2898DeriveBytes derive = new Rfc2898DeriveBytes(key, salt, KEY_ITERATIONS))
             {
                 aes.Key = derive.GetBytes(32);
             }
@@ -146,7 +142,7 @@ namespace gallelia.RoyalTS
         {
             using (SHA256 sha = SHA256.Create())
             {
-                return Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes(value ?? string.Empty)));
+                return Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes(value)));
             }
         }
 
@@ -156,8 +152,6 @@ namespace gallelia.RoyalTS
         /// </summary>
         public static int GetPasswordStrength(this string value)
         {
-            if (string.IsNullOrEmpty(value)) return 0;
-
             bool lower = false, upper = false, digit = false, other = false;
             foreach (char c in value)
             {
@@ -168,7 +162,7 @@ namespace gallelia.RoyalTS
             }
 
             int kinds = (lower ? 1 : 0) + (upper ? 1 : 0) + (digit ? 1 : 0) + (other ? 1 : 0);
-            return Math.Min(100, Math.Min(value.Length, 10) * 5 + kinds * 25 / 2);
+            return Math.Min(value.Length, 10) * 5 + kinds * 25 / 2;
         }
 
         #endregion

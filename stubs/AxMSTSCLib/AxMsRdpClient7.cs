@@ -4,7 +4,9 @@
 // user it stands for and whether it is connected, and reports like a generated wrapper does:
 // CreateSink makes the project's AxMsRdpClient7EventMulticaster its sink, Connect() fires
 // OnConnecting then OnConnected and Disconnect() fires OnDisconnected with reason 1 through that
-// sink, which raises them on this control's public events. No network connection is made.
+// sink, which raises them on this control's public events; the sink's other events are never
+// fired here and nothing listens to them, so their raise methods do nothing. No network
+// connection is made.
 namespace AxMSTSCLib
 {
     using System;
@@ -92,57 +94,34 @@ namespace AxMSTSCLib
 
         public event EventHandler OnConnecting;
         public event EventHandler OnConnected;
-        public event EventHandler OnLoginComplete;
         public event IMsTscAxEvents_OnDisconnectedEventHandler OnDisconnected;
-        public event EventHandler OnEnterFullScreenMode;
-        public event EventHandler OnLeaveFullScreenMode;
-        public event IMsTscAxEvents_OnChannelReceivedDataEventHandler OnChannelReceivedData;
-        public event EventHandler OnRequestGoFullScreen;
-        public event EventHandler OnRequestLeaveFullScreen;
-        public event IMsTscAxEvents_OnFatalErrorEventHandler OnFatalError;
-        public event IMsTscAxEvents_OnWarningEventHandler OnWarning;
-        public event IMsTscAxEvents_OnRemoteDesktopSizeChangeEventHandler OnRemoteDesktopSizeChange;
-        public event EventHandler OnIdleTimeoutNotification;
-        public event EventHandler OnRequestContainerMinimize;
-        public event IMsTscAxEvents_OnConfirmCloseEventHandler OnConfirmClose;
-        public event IMsTscAxEvents_OnReceivedTSPublicKeyEventHandler OnReceivedTSPublicKey;
-        public event IMsTscAxEvents_OnAutoReconnectingEventHandler OnAutoReconnecting;
-        public event EventHandler OnAuthenticationWarningDisplayed;
-        public event EventHandler OnAuthenticationWarningDismissed;
-        public event IMsTscAxEvents_OnRemoteProgramResultEventHandler OnRemoteProgramResult;
-        public event IMsTscAxEvents_OnRemoteProgramDisplayedEventHandler OnRemoteProgramDisplayed;
-        public event IMsTscAxEvents_OnLogonErrorEventHandler OnLogonError;
-        public event IMsTscAxEvents_OnFocusReleasedEventHandler OnFocusReleased;
-        public event IMsTscAxEvents_OnUserNameAcquiredEventHandler OnUserNameAcquired;
-        public event IMsTscAxEvents_OnMouseInputModeChangedEventHandler OnMouseInputModeChanged;
-        public event IMsTscAxEvents_OnServiceMessageRecievedEventHandler OnServiceMessageRecieved;
 
         internal void RaiseOnOnConnecting(object sender, EventArgs e) { if (OnConnecting != null) OnConnecting(sender, e); }
         internal void RaiseOnOnConnected(object sender, EventArgs e) { if (OnConnected != null) OnConnected(sender, e); }
-        internal void RaiseOnOnLoginComplete(object sender, EventArgs e) { if (OnLoginComplete != null) OnLoginComplete(sender, e); }
+        internal void RaiseOnOnLoginComplete(object sender, EventArgs e) { }
         internal void RaiseOnOnDisconnected(object sender, IMsTscAxEvents_OnDisconnectedEvent e) { if (OnDisconnected != null) OnDisconnected(sender, e); }
-        internal void RaiseOnOnEnterFullScreenMode(object sender, EventArgs e) { if (OnEnterFullScreenMode != null) OnEnterFullScreenMode(sender, e); }
-        internal void RaiseOnOnLeaveFullScreenMode(object sender, EventArgs e) { if (OnLeaveFullScreenMode != null) OnLeaveFullScreenMode(sender, e); }
-        internal void RaiseOnOnChannelReceivedData(object sender, IMsTscAxEvents_OnChannelReceivedDataEvent e) { if (OnChannelReceivedData != null) OnChannelReceivedData(sender, e); }
-        internal void RaiseOnOnRequestGoFullScreen(object sender, EventArgs e) { if (OnRequestGoFullScreen != null) OnRequestGoFullScreen(sender, e); }
-        internal void RaiseOnOnRequestLeaveFullScreen(object sender, EventArgs e) { if (OnRequestLeaveFullScreen != null) OnRequestLeaveFullScreen(sender, e); }
-        internal void RaiseOnOnFatalError(object sender, IMsTscAxEvents_OnFatalErrorEvent e) { if (OnFatalError != null) OnFatalError(sender, e); }
-        internal void RaiseOnOnWarning(object sender, IMsTscAxEvents_OnWarningEvent e) { if (OnWarning != null) OnWarning(sender, e); }
-        internal void RaiseOnOnRemoteDesktopSizeChange(object sender, IMsTscAxEvents_OnRemoteDesktopSizeChangeEvent e) { if (OnRemoteDesktopSizeChange != null) OnRemoteDesktopSizeChange(sender, e); }
-        internal void RaiseOnOnIdleTimeoutNotification(object sender, EventArgs e) { if (OnIdleTimeoutNotification != null) OnIdleTimeoutNotification(sender, e); }
-        internal void RaiseOnOnRequestContainerMinimize(object sender, EventArgs e) { if (OnRequestContainerMinimize != null) OnRequestContainerMinimize(sender, e); }
-        internal void RaiseOnOnConfirmClose(object sender, IMsTscAxEvents_OnConfirmCloseEvent e) { if (OnConfirmClose != null) OnConfirmClose(sender, e); }
-        internal void RaiseOnOnReceivedTSPublicKey(object sender, IMsTscAxEvents_OnReceivedTSPublicKeyEvent e) { if (OnReceivedTSPublicKey != null) OnReceivedTSPublicKey(sender, e); }
-        internal void RaiseOnOnAutoReconnecting(object sender, IMsTscAxEvents_OnAutoReconnectingEvent e) { if (OnAutoReconnecting != null) OnAutoReconnecting(sender, e); }
-        internal void RaiseOnOnAuthenticationWarningDisplayed(object sender, EventArgs e) { if (OnAuthenticationWarningDisplayed != null) OnAuthenticationWarningDisplayed(sender, e); }
-        internal void RaiseOnOnAuthenticationWarningDismissed(object sender, EventArgs e) { if (OnAuthenticationWarningDismissed != null) OnAuthenticationWarningDismissed(sender, e); }
-        internal void RaiseOnOnRemoteProgramResult(object sender, IMsTscAxEvents_OnRemoteProgramResultEvent e) { if (OnRemoteProgramResult != null) OnRemoteProgramResult(sender, e); }
-        internal void RaiseOnOnRemoteProgramDisplayed(object sender, IMsTscAxEvents_OnRemoteProgramDisplayedEvent e) { if (OnRemoteProgramDisplayed != null) OnRemoteProgramDisplayed(sender, e); }
-        internal void RaiseOnOnLogonError(object sender, IMsTscAxEvents_OnLogonErrorEvent e) { if (OnLogonError != null) OnLogonError(sender, e); }
-        internal void RaiseOnOnFocusReleased(object sender, IMsTscAxEvents_OnFocusReleasedEvent e) { if (OnFocusReleased != null) OnFocusReleased(sender, e); }
-        internal void RaiseOnOnUserNameAcquired(object sender, IMsTscAxEvents_OnUserNameAcquiredEvent e) { if (OnUserNameAcquired != null) OnUserNameAcquired(sender, e); }
-        internal void RaiseOnOnMouseInputModeChanged(object sender, IMsTscAxEvents_OnMouseInputModeChangedEvent e) { if (OnMouseInputModeChanged != null) OnMouseInputModeChanged(sender, e); }
-        internal void RaiseOnOnServiceMessageRecieved(object sender, IMsTscAxEvents_OnServiceMessageRecievedEvent e) { if (OnServiceMessageRecieved != null) OnServiceMessageRecieved(sender, e); }
+        internal void RaiseOnOnEnterFullScreenMode(object sender, EventArgs e) { }
+        internal void RaiseOnOnLeaveFullScreenMode(object sender, EventArgs e) { }
+        internal void RaiseOnOnChannelReceivedData(object sender, IMsTscAxEvents_OnChannelReceivedDataEvent e) { }
+        internal void RaiseOnOnRequestGoFullScreen(object sender, EventArgs e) { }
+        internal void RaiseOnOnRequestLeaveFullScreen(object sender, EventArgs e) { }
+        internal void RaiseOnOnFatalError(object sender, IMsTscAxEvents_OnFatalErrorEvent e) { }
+        internal void RaiseOnOnWarning(object sender, IMsTscAxEvents_OnWarningEvent e) { }
+        internal void RaiseOnOnRemoteDesktopSizeChange(object sender, IMsTscAxEvents_OnRemoteDesktopSizeChangeEvent e) { }
+        internal void RaiseOnOnIdleTimeoutNotification(object sender, EventArgs e) { }
+        internal void RaiseOnOnRequestContainerMinimize(object sender, EventArgs e) { }
+        internal void RaiseOnOnConfirmClose(object sender, IMsTscAxEvents_OnConfirmCloseEvent e) { }
+        internal void RaiseOnOnReceivedTSPublicKey(object sender, IMsTscAxEvents_OnReceivedTSPublicKeyEvent e) { }
+        internal void RaiseOnOnAutoReconnecting(object sender, IMsTscAxEvents_OnAutoReconnectingEvent e) { }
+        internal void RaiseOnOnAuthenticationWarningDisplayed(object sender, EventArgs e) { }
+        internal void RaiseOnOnAuthenticationWarningDismissed(object sender, EventArgs e) { }
+        internal void RaiseOnOnRemoteProgramResult(object sender, IMsTscAxEvents_OnRemoteProgramResultEvent e) { }
+        internal void RaiseOnOnRemoteProgramDisplayed(object sender, IMsTscAxEvents_OnRemoteProgramDisplayedEvent e) { }
+        internal void RaiseOnOnLogonError(object sender, IMsTscAxEvents_OnLogonErrorEvent e) { }
+        internal void RaiseOnOnFocusReleased(object sender, IMsTscAxEvents_OnFocusReleasedEvent e) { }
+        internal void RaiseOnOnUserNameAcquired(object sender, IMsTscAxEvents_OnUserNameAcquiredEvent e) { }
+        internal void RaiseOnOnMouseInputModeChanged(object sender, IMsTscAxEvents_OnMouseInputModeChangedEvent e) { }
+        internal void RaiseOnOnServiceMessageRecieved(object sender, IMsTscAxEvents_OnServiceMessageRecievedEvent e) { }
 
         #endregion
     }

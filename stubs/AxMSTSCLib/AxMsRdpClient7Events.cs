@@ -12,7 +12,6 @@ namespace AxMSTSCLib
         public IMsTscAxEvents_OnDisconnectedEvent(int discReason) { this.discReason = discReason; }
     }
 
-    public delegate void IMsTscAxEvents_OnChannelReceivedDataEventHandler(object sender, IMsTscAxEvents_OnChannelReceivedDataEvent e);
     public class IMsTscAxEvents_OnChannelReceivedDataEvent
     {
         public string chanName;
@@ -20,21 +19,18 @@ namespace AxMSTSCLib
         public IMsTscAxEvents_OnChannelReceivedDataEvent(string chanName, string data) { this.chanName = chanName; this.data = data; }
     }
 
-    public delegate void IMsTscAxEvents_OnFatalErrorEventHandler(object sender, IMsTscAxEvents_OnFatalErrorEvent e);
     public class IMsTscAxEvents_OnFatalErrorEvent
     {
         public int errorCode;
         public IMsTscAxEvents_OnFatalErrorEvent(int errorCode) { this.errorCode = errorCode; }
     }
 
-    public delegate void IMsTscAxEvents_OnWarningEventHandler(object sender, IMsTscAxEvents_OnWarningEvent e);
     public class IMsTscAxEvents_OnWarningEvent
     {
         public int warningCode;
         public IMsTscAxEvents_OnWarningEvent(int warningCode) { this.warningCode = warningCode; }
     }
 
-    public delegate void IMsTscAxEvents_OnRemoteDesktopSizeChangeEventHandler(object sender, IMsTscAxEvents_OnRemoteDesktopSizeChangeEvent e);
     public class IMsTscAxEvents_OnRemoteDesktopSizeChangeEvent
     {
         public int width;
@@ -42,13 +38,11 @@ namespace AxMSTSCLib
         public IMsTscAxEvents_OnRemoteDesktopSizeChangeEvent(int width, int height) { this.width = width; this.height = height; }
     }
 
-    public delegate void IMsTscAxEvents_OnConfirmCloseEventHandler(object sender, IMsTscAxEvents_OnConfirmCloseEvent e);
     public class IMsTscAxEvents_OnConfirmCloseEvent
     {
         public bool pfAllowClose;
     }
 
-    public delegate void IMsTscAxEvents_OnReceivedTSPublicKeyEventHandler(object sender, IMsTscAxEvents_OnReceivedTSPublicKeyEvent e);
     public class IMsTscAxEvents_OnReceivedTSPublicKeyEvent
     {
         public string publicKey;
@@ -56,7 +50,6 @@ namespace AxMSTSCLib
         public IMsTscAxEvents_OnReceivedTSPublicKeyEvent(string publicKey) { this.publicKey = publicKey; }
     }
 
-    public delegate void IMsTscAxEvents_OnAutoReconnectingEventHandler(object sender, IMsTscAxEvents_OnAutoReconnectingEvent e);
     public class IMsTscAxEvents_OnAutoReconnectingEvent
     {
         public int disconnectReason;
@@ -65,7 +58,6 @@ namespace AxMSTSCLib
         public IMsTscAxEvents_OnAutoReconnectingEvent(int disconnectReason, int attemptCount) { this.disconnectReason = disconnectReason; this.attemptCount = attemptCount; }
     }
 
-    public delegate void IMsTscAxEvents_OnRemoteProgramResultEventHandler(object sender, IMsTscAxEvents_OnRemoteProgramResultEvent e);
     public class IMsTscAxEvents_OnRemoteProgramResultEvent
     {
         public string bstrRemoteProgram;
@@ -74,7 +66,6 @@ namespace AxMSTSCLib
         public IMsTscAxEvents_OnRemoteProgramResultEvent(string bstrRemoteProgram, MSTSCLib.RemoteProgramResult lError, bool vbIsExecutable) { this.bstrRemoteProgram = bstrRemoteProgram; this.lError = lError; this.vbIsExecutable = vbIsExecutable; }
     }
 
-    public delegate void IMsTscAxEvents_OnRemoteProgramDisplayedEventHandler(object sender, IMsTscAxEvents_OnRemoteProgramDisplayedEvent e);
     public class IMsTscAxEvents_OnRemoteProgramDisplayedEvent
     {
         public bool vbDisplayed;
@@ -82,35 +73,30 @@ namespace AxMSTSCLib
         public IMsTscAxEvents_OnRemoteProgramDisplayedEvent(bool vbDisplayed, uint uDisplayInformation) { this.vbDisplayed = vbDisplayed; this.uDisplayInformation = uDisplayInformation; }
     }
 
-    public delegate void IMsTscAxEvents_OnLogonErrorEventHandler(object sender, IMsTscAxEvents_OnLogonErrorEvent e);
     public class IMsTscAxEvents_OnLogonErrorEvent
     {
         public int lError;
         public IMsTscAxEvents_OnLogonErrorEvent(int lError) { this.lError = lError; }
     }
 
-    public delegate void IMsTscAxEvents_OnFocusReleasedEventHandler(object sender, IMsTscAxEvents_OnFocusReleasedEvent e);
     public class IMsTscAxEvents_OnFocusReleasedEvent
     {
         public int iDirection;
         public IMsTscAxEvents_OnFocusReleasedEvent(int iDirection) { this.iDirection = iDirection; }
     }
 
-    public delegate void IMsTscAxEvents_OnUserNameAcquiredEventHandler(object sender, IMsTscAxEvents_OnUserNameAcquiredEvent e);
     public class IMsTscAxEvents_OnUserNameAcquiredEvent
     {
         public string bstrUserName;
         public IMsTscAxEvents_OnUserNameAcquiredEvent(string bstrUserName) { this.bstrUserName = bstrUserName; }
     }
 
-    public delegate void IMsTscAxEvents_OnMouseInputModeChangedEventHandler(object sender, IMsTscAxEvents_OnMouseInputModeChangedEvent e);
     public class IMsTscAxEvents_OnMouseInputModeChangedEvent
     {
         public bool fMouseModeRelative;
         public IMsTscAxEvents_OnMouseInputModeChangedEvent(bool fMouseModeRelative) { this.fMouseModeRelative = fMouseModeRelative; }
     }
 
-    public delegate void IMsTscAxEvents_OnServiceMessageRecievedEventHandler(object sender, IMsTscAxEvents_OnServiceMessageRecievedEvent e);
     public class IMsTscAxEvents_OnServiceMessageRecievedEvent
     {
         public string serviceMessage;

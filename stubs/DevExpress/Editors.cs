@@ -9,7 +9,7 @@ using System.Drawing.Drawing2D;
 
 namespace DevExpress.Data
 {
-	public enum ColumnSortOrder { None, Ascending, Descending }
+	public enum ColumnSortOrder { Descending }
 
 	public enum SummaryItemType { Count }
 
@@ -20,9 +20,9 @@ namespace DevExpress.Data
 
 namespace DevExpress.Utils
 {
-	public enum FormatType { None, Custom }
+	public enum FormatType { Custom }
 
-	/// <summary>How a column's values are turned into text (FormatString applies unless FormatType is None).</summary>
+	/// <summary>How a column's values are turned into text (FormatString applies when set).</summary>
 	public class FormatInfo
 	{
 		public string FormatString { get; set; }
@@ -65,7 +65,7 @@ namespace DevExpress.Utils
 
 namespace DevExpress.XtraEditors.Controls
 {
-	public enum BorderStyles { Default, NoBorder }
+	public enum BorderStyles { NoBorder }
 
 	public enum ButtonPredefines { Combo }
 
@@ -99,7 +99,7 @@ namespace DevExpress.XtraEditors.Repository
 	public class RepositoryItem : Component, ISupportInitialize
 	{
 		public string Name { get; set; }
-		public bool AutoHeight { get; set; } = true;
+		public bool AutoHeight { get; set; }
 
 		/// <summary>Text shown for a value, or null to use the column's own formatting.</summary>
 		public virtual string GetDisplayText(object value) { return null; }

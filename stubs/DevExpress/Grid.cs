@@ -2,7 +2,6 @@
 // ListView showing the rows of its DataSource in the main view's visible columns, sorted as the
 // view's SortInfo says, with the multi-selection the activity log (FormLog) reads. Written from the callers.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -14,6 +13,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
 {
@@ -42,9 +42,7 @@ namespace DevExpress.XtraGrid
 
 	public class GridControl : ListView, ISupportInitialize
 	{
-		private object _DataSource;
-		private BaseView _MainView;
-		private bool _Initializing;
+		private BindingSource _DataSource;
 
 		public GridControl()
 		{
@@ -56,63 +54,26 @@ namespace DevExpress.XtraGrid
 		public GridLookAndFeel LookAndFeel { get; } = new GridLookAndFeel();
 		public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
 		public List<BaseView> ViewCollection { get; } = new List<BaseView>();
+		public GridView MainView { get; set; }
 
-		public BaseView MainView
-		{
-			get { return _MainView; }
-			set
-			{
-				_MainView = value;
-				if (value != null)
-					value.GridControl = this;
-			}
-		}
-
-		/// <summary>A list, list source or BindingSource; a bound list's changes refresh the rows.</summary>
-		public object DataSource
+		/// <summary>The bound rows; their changes refresh the main view.</summary>
+		public BindingSource DataSource
 		{
 			get { return _DataSource; }
 			set
 			{
-				IBindingList old = _DataSource as IBindingList;
-				if (old != null)
-					old.ListChanged -= DataSource_ListChanged;
 				_DataSource = value;
-				IBindingList list = value as IBindingList;
-				if (list != null)
-					list.ListChanged += DataSource_ListChanged;
-				RefreshData();
+				value.ListChanged += delegate { MainView.RefreshData(); };
 			}
 		}
 
-		/// <summary>The data source's rows as they are now.</summary>
-		internal IEnumerable<object> GetDataRows()
-		{
-			IList list = _DataSource == null ? null : ListBindingHelper.GetList(_DataSource) as IList;
-			return list == null ? Enumerable.Empty<object>() : list.Cast<object>().ToList();
-		}
-
-		private void DataSource_ListChanged(object sender, ListChangedEventArgs e)
-		{
-			RefreshData();
-		}
-
-		private void RefreshData()
-		{
-			if (!_Initializing && _MainView != null)
-				_MainView.RefreshData();
-		}
-
-		/// <summary>Replaces the shown columns (when they differ) and rows.</summary>
+		/// <summary>Replaces the shown rows (the columns are laid out once).</summary>
 		internal void ShowRows(IList<GridColumn> columns, IEnumerable<string[]> rows, bool multiSelect)
 		{
 			BeginUpdate();
-			if (Columns.Count != columns.Count || columns.Where((c, i) => Columns[i].Text != c.Caption).Any())
-			{
-				Columns.Clear();
+			if (Columns.Count == 0)
 				foreach (GridColumn column in columns)
-					Columns.Add(column.Caption, column.Width);
-			}
+					Columns.Add(column.Caption, 150);
 			Items.Clear();
 			foreach (string[] cells in rows)
 				Items.Add(new ListViewItem(cells));
@@ -124,18 +85,11 @@ namespace DevExpress.XtraGrid
 		protected override void OnSelectedIndexChanged(EventArgs e)
 		{
 			base.OnSelectedIndexChanged(e);
-			Views.Grid.GridView view = _MainView as Views.Grid.GridView;
-			if (view != null)
-				view.RaiseSelectionChanged();
+			MainView.RaiseSelectionChanged();
 		}
 
-		public void BeginInit() { _Initializing = true; }
-
-		public void EndInit()
-		{
-			_Initializing = false;
-			RefreshData();
-		}
+		public void BeginInit() { }
+		public void EndInit() { }
 	}
 }
 
@@ -147,16 +101,14 @@ namespace DevExpress.XtraGrid.Columns
 		public string Caption { get; set; }
 		public string FieldName { get; set; }
 		public bool Visible { get; set; }
-		public int VisibleIndex { get; set; } = -1;
-		public int Width { get; set; } = 150;
+		public int VisibleIndex { get; set; }
 		public RepositoryItem ColumnEdit { get; set; }
 		public FormatInfo DisplayFormat { get; } = new FormatInfo();
 
-		/// <summary>The row's value of FieldName (null when the row has no such property).</summary>
+		/// <summary>The row's value of FieldName.</summary>
 		public object GetValue(object row)
 		{
-			PropertyDescriptor property = row == null ? null : TypeDescriptor.GetProperties(row).Find(FieldName, false);
-			return property == null ? null : property.GetValue(row);
+			return TypeDescriptor.GetProperties(row)[FieldName].GetValue(row);
 		}
 
 		/// <summary>The text the grid shows for the row's value.</summary>
@@ -167,7 +119,7 @@ namespace DevExpress.XtraGrid.Columns
 			if (text != null)
 				return text;
 			IFormattable formattable = value as IFormattable;
-			if (formattable != null && DisplayFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(DisplayFormat.FormatString))
+			if (formattable != null && DisplayFormat.FormatString != null)
 				return formattable.ToString(DisplayFormat.FormatString, null);
 			return value == null ? string.Empty : value.ToString();
 		}
@@ -188,17 +140,8 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-	public abstract class BaseView : Component, ISupportInitialize
-	{
-		public string Name { get; set; }
-		public GridControl GridControl { get; set; }
-
-		/// <summary>Reloads the rows from the grid control's data source.</summary>
-		public abstract void RefreshData();
-
-		public abstract void BeginInit();
-		public abstract void EndInit();
-	}
+	/// <summary>Base of the grid's views (GridView is the only one).</summary>
+	public abstract class BaseView : Component { }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
@@ -235,37 +178,39 @@ namespace DevExpress.XtraGrid.Views.Grid
 	public class GridOptionsBehavior
 	{
 		public bool AllowIncrementalSearch { get; set; }
-		public bool Editable { get; set; } = true;
+		public bool Editable { get; set; }
 	}
 
 	public class GridOptionsDetail
 	{
-		public bool ShowDetailTabs { get; set; } = true;
+		public bool ShowDetailTabs { get; set; }
 	}
 
 	public class GridOptionsSelection
 	{
-		public bool EnableAppearanceFocusedCell { get; set; } = true;
+		public bool EnableAppearanceFocusedCell { get; set; }
 		public bool MultiSelect { get; set; }
-		public bool UseIndicatorForSelection { get; set; } = true;
+		public bool UseIndicatorForSelection { get; set; }
 	}
 
 	public class GridOptionsView
 	{
 		public bool EnableAppearanceEvenRow { get; set; }
 		public bool EnableAppearanceOddRow { get; set; }
-		public bool ShowDetailButtons { get; set; } = true;
-		public bool ShowIndicator { get; set; } = true;
-		public bool ShowPreviewLines { get; set; } = true;
-		public bool ShowVertLines { get; set; } = true;
+		public bool ShowDetailButtons { get; set; }
+		public bool ShowIndicator { get; set; }
+		public bool ShowPreviewLines { get; set; }
+		public bool ShowVertLines { get; set; }
 	}
 
 	/// <summary>The grid's table view: columns, sort order, rows (row handle = shown position) and selection.</summary>
-	public partial class GridView : BaseView
+	public partial class GridView : BaseView, ISupportInitialize
 	{
 		private bool _Initializing;
 		private List<object> _Rows = new List<object>();
 
+		public string Name { get; set; }
+		public GridControl GridControl { get; set; }
 		public GridViewAppearances Appearance { get; } = new GridViewAppearances();
 		public BorderStyles BorderStyle { get; set; }
 		public List<GridColumn> Columns { get; } = new List<GridColumn>();
@@ -283,24 +228,24 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		public int SelectedRowsCount
 		{
-			get { return GridControl == null ? 0 : GridControl.SelectedIndices.Count; }
+			get { return GridControl.SelectedIndices.Count; }
 		}
 
 		public int[] GetSelectedRows()
 		{
-			return GridControl == null ? new int[0] : GridControl.SelectedIndices.Cast<int>().ToArray();
+			return GridControl.SelectedIndices.Cast<int>().ToArray();
 		}
 
 		/// <summary>The data row shown at the row handle, or null.</summary>
 		public object GetRow(int rowHandle)
 		{
-			return rowHandle >= 0 && rowHandle < _Rows.Count ? _Rows[rowHandle] : null;
+			return rowHandle < _Rows.Count ? _Rows[rowHandle] : null;
 		}
 
 		/// <summary>The visible columns in VisibleIndex order.</summary>
 		private List<GridColumn> VisibleColumns
 		{
-			get { return Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList(); }
+			get { return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList(); }
 		}
 
 		/// <summary>The shown rows as display texts of the visible columns.</summary>
@@ -309,35 +254,25 @@ namespace DevExpress.XtraGrid.Views.Grid
 			return _Rows.Select(row => columns.Select(c => c.GetDisplayText(row)).ToArray());
 		}
 
-		public override void RefreshData()
+		/// <summary>Reloads the rows from the grid control's data source, sorted by the one SortInfo column
+		/// (Descending is the only sort order).</summary>
+		public void RefreshData()
 		{
-			if (_Initializing || GridControl == null)
+			if (_Initializing)
 				return;
-			IEnumerable<object> rows = GridControl.GetDataRows();
-			IOrderedEnumerable<object> sorted = null;
-			foreach (GridColumnSortInfo sort in SortInfo.Where(s => s.SortOrder != ColumnSortOrder.None))
-			{
-				Func<object, object> key = sort.Column.GetValue;
-				bool descending = sort.SortOrder == ColumnSortOrder.Descending;
-				if (sorted == null)
-					sorted = descending ? rows.OrderByDescending(key, Comparer<object>.Default) : rows.OrderBy(key, Comparer<object>.Default);
-				else
-					sorted = descending ? sorted.ThenByDescending(key, Comparer<object>.Default) : sorted.ThenBy(key, Comparer<object>.Default);
-			}
-			_Rows = (sorted ?? rows).ToList();
+			_Rows = GridControl.DataSource.Cast<object>().OrderByDescending(SortInfo[0].Column.GetValue, Comparer<object>.Default).ToList();
 			List<GridColumn> columns = VisibleColumns;
 			GridControl.ShowRows(columns, RowTexts(columns), OptionsSelection.MultiSelect);
 		}
 
 		internal void RaiseSelectionChanged()
 		{
-			if (SelectionChanged != null)
-				SelectionChanged(this, new SelectionChangedEventArgs());
+			SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
 		}
 
-		public override void BeginInit() { _Initializing = true; }
+		public void BeginInit() { _Initializing = true; }
 
-		public override void EndInit()
+		public void EndInit()
 		{
 			_Initializing = false;
 			RefreshData();

@@ -64,7 +64,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		public void ExportToXls(string fileName)
 		{
-			var settings = new XmlWriterSettings { Indent = true, CheckCharacters = false };
+			var settings = new XmlWriterSettings { Indent = true };
 			using (XmlWriter xml = XmlWriter.Create(fileName, settings))
 			{
 				const string ss = "urn:schemas-microsoft-com:office:spreadsheet";
@@ -146,9 +146,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 			var objects = new List<string>
 			{
 				"<< /Type /Catalog /Pages 2 0 R >>",
-				"<< /Type /Pages /Kids [" + string.Join(" ", Enumerable.Range(0, pages).Select(p => (5 + 2 * p) + " 0 R")) + "] /Count " + pages + " >>",
-				"<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>",
-				"<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica-Bold /Encoding /WinAnsiEncoding >>"
+				"<< /Type /Pages /Kids [" + string.Join(" ", Enumerable.Range(0, pages).Select(p => (4 + 2 * p) + " 0 R")) + "] /Count " + pages + " >>",
+				"<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>"
 			};
 			for (int p = 0; p < pages; p++)
 			{
@@ -164,13 +163,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 						if (text.Length > fit)
 							text = text.Substring(0, fit);
 						if (text.Length > 0)
-							content.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "BT /{0} {1} Tf {2:0.##} {3:0.##} Td ({4}) Tj ET\n",
-								row == table[0] ? "F2" : "F1", fontSize, x, y, PdfEscape(text));
+							content.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "BT /F1 {0} Tf {1:0.##} {2:0.##} Td ({3}) Tj ET\n",
+								fontSize, x, y, PdfEscape(text));
 						x += chars[i] * charWidth * scale;
 					}
 					y -= lineHeight;
 				}
-				objects.Add("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 842 595] /Resources << /Font << /F1 3 0 R /F2 4 0 R >> >> /Contents " + (6 + 2 * p) + " 0 R >>");
+				objects.Add("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 842 595] /Resources << /Font << /F1 3 0 R >> >> /Contents " + (5 + 2 * p) + " 0 R >>");
 				objects.Add("<< /Length " + content.Length + " >>\nstream\n" + content + "endstream");
 			}
 

@@ -21,7 +21,7 @@ namespace LidorSystems.IntegralUI
 	public class ObjectEditEventArgs : ObjectEventArgs
 	{
 		public ObjectEditEventArgs(object obj, string label) : base(obj) { Label = label; }
-		public string Label { get; set; }
+		public string Label { get; }
 		public bool Cancel { get; set; }
 	}
 

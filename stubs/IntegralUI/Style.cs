@@ -10,7 +10,7 @@ namespace LidorSystems.IntegralUI.Style
 	public enum LineStyle { Single, Dotted }
 	public enum BorderVisibility { None }
 	public enum VisualStyle { Classic, OfficeXP }
-	public enum FillStyle { Gradient, Solid }
+	public enum FillStyle { Solid }
 
 	public class BorderCornerShape
 	{
@@ -47,7 +47,8 @@ namespace LidorSystems.IntegralUI.Lists.Style
 		public int ContentSpacing { get; set; } = 2;
 	}
 
-	/// <summary>Background of a hovered, selected or focused node.</summary>
+	/// <summary>Background of a hovered or selected node (filled solid; FillStyle, BackFadeColor and the
+	/// focused style are kept as set).</summary>
 	public class NodeStyle
 	{
 		public Color BackColor { get; set; }

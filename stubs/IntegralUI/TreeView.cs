@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using LidorSystems.IntegralUI.Lists.Style;
 using LidorSystems.IntegralUI.Style;
@@ -89,7 +88,7 @@ namespace LidorSystems.IntegralUI.Lists
 
 		public void ResumeUpdate()
 		{
-			if (_Suspend > 0) _Suspend--;
+			_Suspend--;
 			UpdateCurrentView();
 		}
 
@@ -207,7 +206,7 @@ namespace LidorSystems.IntegralUI.Lists
 					g.DrawLine(SystemPens.ControlText, r.X + 2, cy, r.Right - 2, cy);
 					if (!node.IsExpanded) g.DrawLine(SystemPens.ControlText, cx, r.Y + 2, cx, r.Bottom - 2);
 				}
-				NodeStyle style = node == _Selected ? (Focused && ApplyFocusStyle ? FocusedNodeStyle : SelectedNodeStyle) : node == _Hover ? HoverNodeStyle : null;
+				NodeStyle style = node == _Selected ? SelectedNodeStyle : node == _Hover ? HoverNodeStyle : null;
 				if (style != null) PaintStyle(g, ItemHighlightType == ListItemHighlightType.TextOnly ? text : b, style);
 				int image = node == _Selected && node.SelectedImageIndex >= 0 ? node.SelectedImageIndex : node.ImageIndex;
 				if (ImageList != null && image >= 0 && image < ImageList.Images.Count)
@@ -221,7 +220,7 @@ namespace LidorSystems.IntegralUI.Lists
 			if (s.BackImage != null)
 				g.DrawImage(s.BackImage, r);
 			else if (!s.BackColor.IsEmpty)
-				using (Brush brush = s.FillStyle == FillStyle.Solid || s.BackFadeColor.IsEmpty ? (Brush)new SolidBrush(s.BackColor) : new LinearGradientBrush(r, s.BackFadeColor, s.BackColor, 90f))
+				using (Brush brush = new SolidBrush(s.BackColor))
 					g.FillRectangle(brush, r);
 			if (s.BorderColor.A > 0)
 				using (Pen pen = new Pen(s.BorderColor))

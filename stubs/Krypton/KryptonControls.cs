@@ -1,9 +1,9 @@
 // Stand-in for ComponentFactory.Krypton.Toolkit (not served by any package registry here):
 // the controls. KryptonForm is a plain Form; KryptonPanel, KryptonGroup, KryptonHeaderGroup,
 // KryptonHeader, KryptonSplitContainer and KryptonLabel are plain WinForms containers and labels
-// that paint with the global palette's colours; a header shows its heading, description, image
-// and a button for each ButtonSpecAny (an arrow that raises the spec's Click). Written from the
-// callers in the program; only the members they use are here.
+// that paint with the global palette's colours; a header shows its heading and a button for each
+// ButtonSpecAny (an arrow that raises the spec's Click). Written from the callers in the program;
+// only the members they use are here.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -15,7 +15,7 @@ namespace ComponentFactory.Krypton.Toolkit
 {
     public enum HeaderStyle { Primary, Secondary }
     public enum LabelStyle { NormalControl, TitleControl }
-    public enum SeparatorStyle { LowProfile, HighProfile }
+    public enum SeparatorStyle { HighProfile }
     public enum PaletteButtonSpecStyle { Generic, ArrowUp, ArrowDown }
 
     /// <summary>A form.</summary>
@@ -76,7 +76,7 @@ namespace ComponentFactory.Krypton.Toolkit
     public class KryptonGroup : Panel, ISupportInitialize
     {
         private readonly KryptonPanel _panel = new KryptonPanel();
-        private readonly PaletteStates _stateCommon = new PaletteStates();
+        private readonly PaletteTriple _stateCommon = new PaletteTriple();
 
         public KryptonGroup()
         {
@@ -86,7 +86,7 @@ namespace ComponentFactory.Krypton.Toolkit
         }
 
         public KryptonPanel Panel { get { return _panel; } }
-        public PaletteStates StateCommon { get { return _stateCommon; } }
+        public PaletteTriple StateCommon { get { return _stateCommon; } }
         public PaletteBackStyle GroupBackStyle { get; set; }
         public PaletteBorderStyle GroupBorderStyle { get; set; }
         public PaletteMode PaletteMode { get; set; }
@@ -95,18 +95,18 @@ namespace ComponentFactory.Krypton.Toolkit
         public void EndInit() { }
     }
 
-    /// <summary>Heading, description and image of a header.</summary>
+    /// <summary>Heading, description and image of a header; the program only ever clears the
+    /// description and the image, so only the heading is shown.</summary>
     public class HeaderValues
     {
         private readonly Control _owner;
-        private string _heading = string.Empty, _description = string.Empty;
-        private Image _image;
+        private string _heading = string.Empty;
 
         internal HeaderValues(Control owner) { _owner = owner; }
 
         public string Heading { get { return _heading; } set { _heading = value ?? string.Empty; _owner.Invalidate(); } }
-        public string Description { get { return _description; } set { _description = value ?? string.Empty; _owner.Invalidate(); } }
-        public Image Image { get { return _image; } set { _image = value; _owner.Invalidate(); } }
+        public string Description { get; set; }
+        public Image Image { get; set; }
     }
 
     /// <summary>A button on a header; changing Type raises ButtonSpecPropertyChanged.</summary>
@@ -197,7 +197,7 @@ namespace ComponentFactory.Krypton.Toolkit
         }
     }
 
-    /// <summary>A header bar: gradient, image, heading on the left, description on the right.</summary>
+    /// <summary>A header bar: gradient and heading.</summary>
     public class KryptonHeader : Control
     {
         private readonly HeaderValues _values;
@@ -253,22 +253,16 @@ namespace ComponentFactory.Krypton.Toolkit
         {
             PaletteBase colors = KryptonManager.Colors;
             Color text = Secondary ? SystemColors.ControlText : colors.HeaderText;
-            int x = 4, right = DisplayRectangle.Width - 4;
+            int right = DisplayRectangle.Width - 4;
             foreach (Control c in Controls)
             {
                 if (c.Visible) right -= c.Width;
             }
-            if (_values.Image != null)
-            {
-                e.Graphics.DrawImage(_values.Image, x, (Height - _values.Image.Height) / 2, _values.Image.Width, _values.Image.Height);
-                x += _values.Image.Width + 4;
-            }
             TextFormatFlags flags = TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine;
             using (Font bold = new Font(Font, Secondary ? FontStyle.Regular : FontStyle.Bold))
             {
-                TextRenderer.DrawText(e.Graphics, _values.Heading, bold, new Rectangle(x, 0, Math.Max(0, right - x), Height), text, flags | TextFormatFlags.Left);
+                TextRenderer.DrawText(e.Graphics, _values.Heading, bold, new Rectangle(4, 0, Math.Max(0, right - 4), Height), text, flags);
             }
-            TextRenderer.DrawText(e.Graphics, _values.Description, Font, new Rectangle(x, 0, Math.Max(0, right - x), Height), text, flags | TextFormatFlags.Right);
         }
     }
 

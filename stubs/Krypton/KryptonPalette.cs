@@ -12,13 +12,13 @@ using System.Windows.Forms;
 namespace ComponentFactory.Krypton.Toolkit
 {
     public enum PaletteMode { Global, ProfessionalSystem, ProfessionalOffice2003, Office2007Blue, Office2007Silver, Office2007Black, Office2010Blue, Office2010Silver, Office2010Black, SparkleBlue, SparkleOrange, SparklePurple }
-    public enum InheritBool { Inherit, True, False }
-    public enum PaletteTextHint { Inherit, SingleBitPerPixelGridFit, AntiAliasGridFit }
+    public enum InheritBool { True, False }
+    public enum PaletteTextHint { SingleBitPerPixelGridFit, AntiAliasGridFit }
     public enum PaletteBackStyle { ControlRibbon, InputControlStandalone, ButtonListItem }
     public enum PaletteBorderStyle { ControlForm, SeparatorPrimary, ButtonListItem }
     public enum PaletteState { Normal, Tracking, CheckedNormal }
     public enum PaletteImageStyle { Inherit, CenterLeft }
-    public enum PaletteImageEffect { Inherit, LightLight }
+    public enum PaletteImageEffect { LightLight }
     [Flags] public enum PaletteDrawBorders { None = 0, Bottom = 2 }
 
     /// <summary>Colour helpers.</summary>
@@ -91,17 +91,10 @@ namespace ComponentFactory.Krypton.Toolkit
 
         private Color Back(PaletteBackStyle style, PaletteState state, bool second)
         {
-            switch (style)
-            {
-                case PaletteBackStyle.InputControlStandalone:
-                    return _system ? SystemColors.Window : Color.White;
-                case PaletteBackStyle.ControlRibbon:
-                    return second ? HeaderEnd : HeaderBegin;
-                default:
-                    if (state == PaletteState.Tracking) return second ? SelectEnd : SelectBegin;
-                    if (state == PaletteState.CheckedNormal) return second ? CheckEnd : CheckBegin;
-                    return CommonHelper.WhitenColor(second ? SelectEnd : SelectBegin, 0.5f, 0.5f, 0.5f);
-            }
+            // Asked for: InputControlStandalone (normal) and ButtonListItem (normal, tracking).
+            if (style == PaletteBackStyle.InputControlStandalone) return _system ? SystemColors.Window : Color.White;
+            if (state == PaletteState.Tracking) return second ? SelectEnd : SelectBegin;
+            return CommonHelper.WhitenColor(second ? SelectEnd : SelectBegin, 0.5f, 0.5f, 0.5f);
         }
 
         private Color BorderColor(PaletteBorderStyle style, PaletteState state)
@@ -190,8 +183,8 @@ namespace ComponentFactory.Krypton.Toolkit
         public PaletteContent Content { get { return _content; } }
     }
 
-    /// <summary>The settings of a control in one state (StateCommon, StateNormal, StateDisabled).</summary>
-    public class PaletteStates : PaletteTriple
+    /// <summary>The settings of a control's parts in one state (StateCommon, StateNormal, StateDisabled).</summary>
+    public class PaletteStates
     {
         private readonly PaletteTriple _headerPrimary = new PaletteTriple(), _separator = new PaletteTriple(), _itemImage = new PaletteTriple();
         public PaletteTriple HeaderPrimary { get { return _headerPrimary; } }
@@ -202,8 +195,8 @@ namespace ComponentFactory.Krypton.Toolkit
     /// <summary>Common settings of a palette.</summary>
     public class PaletteCommon
     {
-        private readonly PaletteStates _stateCommon = new PaletteStates();
-        public PaletteStates StateCommon { get { return _stateCommon; } }
+        private readonly PaletteTriple _stateCommon = new PaletteTriple();
+        public PaletteTriple StateCommon { get { return _stateCommon; } }
     }
 
     /// <summary>A palette: a base mode whose colours it gives, and a few common settings.</summary>

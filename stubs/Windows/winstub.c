@@ -1,6 +1,6 @@
 /*
  * Stand-in for the Windows DLLs that the program's own code calls directly: wtsapi32, advapi32,
- * kernel32, mpr (RDPUtility) and user32 (FormExternalClient, UxHelper). Built with gcc into
+ * kernel32, mpr (RDPUtility) and user32 (FormExternalClient). Built with gcc into
  * libwinstub.so by Windows.targets and mapped for Mono by the <dllmap> entries of App.config.
  *
  * The terminal server keeps its sessions in the text file named by the environment variable
@@ -35,14 +35,12 @@ typedef void *HANDLE;
 #define ERROR_ACCESS_DENIED 5
 #define ERROR_INVALID_HANDLE 6
 #define ERROR_BAD_NETPATH 53
-#define ERROR_INVALID_PARAMETER 87
 #define ERROR_LOGON_FAILURE 1326
 #define RPC_S_SERVER_UNAVAILABLE 1722
 #define ERROR_CTX_WINSTATION_NOT_FOUND 7022
 #define IDOK 1
 #define IDASYNC 32001
 #define WTSUserName 5
-#define WTSClientName 10
 
 typedef struct { DWORD SessionId; WCHAR *pWinStationName; int State; } WTS_SESSION_INFOW;
 typedef struct {
@@ -205,7 +203,6 @@ BOOL WTSEnumerateSessionsW(HANDLE hServer, DWORD Reserved, DWORD Version, WTS_SE
 	char *data;
 	int i, n;
 	size_t size;
-	if (Reserved != 0 || Version != 1) return fail(ERROR_INVALID_PARAMETER);
 	if ((n = load_sessions(&list, &data)) < 0) return 0;
 	size = n * sizeof(WTS_SESSION_INFOW);
 	for (i = 0; i < n; i++) size += to_utf16(list[i].station, NULL) * sizeof(WCHAR);
@@ -229,7 +226,6 @@ BOOL WTSQuerySessionInformationW(HANDLE hServer, DWORD SessionId, int WTSInfoCla
 	session s;
 	char *data;
 	int found;
-	if (WTSInfoClass != WTSUserName && WTSInfoClass != WTSClientName) return fail(ERROR_INVALID_PARAMETER);
 	if ((found = listed(SessionId, &s, &data)) < 0) return 0;
 	if (!found) { free(data); return fail(ERROR_CTX_WINSTATION_NOT_FOUND); }
 	const char *value = WTSInfoClass == WTSUserName ? s.user : s.client;
@@ -316,16 +312,10 @@ DWORD WNetAddConnection2W(NETRESOURCEW *lpNetResource, WCHAR *lpPassword, WCHAR 
 	return ok ? 0 : ERROR_BAD_NETPATH;
 }
 
-/* ---- user32: the external session window's system menu, focus and scroll positions ---- */
+/* ---- user32: the external session window's system menu ---- */
 
 HANDLE GetSystemMenu(HANDLE hWnd, BOOL bRevert) { return &system_menu; }
 
 BOOL InsertMenuA(HANDLE hMenu, DWORD uPosition, DWORD uFlags, uintptr_t uIDNewItem, const char *lpNewItem) { return hMenu != NULL; }
 
 DWORD CheckMenuItem(HANDLE hMenu, DWORD uIDCheckItem, DWORD uCheck) { return hMenu ? 0 : (DWORD)-1; }
-
-HANDLE GetFocus(void) { return NULL; }
-
-int GetScrollPos(HANDLE hWnd, int nBar) { return 0; }
-
-int SetScrollPos(HANDLE hWnd, int nBar, int nPos, BOOL bRedraw) { return 0; }

@@ -12,8 +12,8 @@ namespace gallelia.RoyalTS.ROOT.CIMV2
 		public OperatingSystem0()
 		{
 			Caption = Environment.OSVersion.VersionString;
-			CSDVersion = Environment.OSVersion.ServicePack ?? string.Empty;
-			if (Environment.OSVersion.Platform == PlatformID.Unix && File.Exists("/etc/os-release"))
+			CSDVersion = Environment.OSVersion.ServicePack;
+			if (File.Exists("/etc/os-release"))
 			{
 				string name = File.ReadAllLines("/etc/os-release").FirstOrDefault(l => l.StartsWith("PRETTY_NAME="));
 				if (name != null)

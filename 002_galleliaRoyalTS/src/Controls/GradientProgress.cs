@@ -19,10 +19,6 @@ namespace gallelia.RoyalTS.Controls
         public enum BarStyle
         {
             /// <summary>
-            /// The whole gradient is stretched over the filled part.
-            /// </summary>
-            Expand,
-            /// <summary>
             /// The gradient runs across the whole bar; the filled part shows as much of it as the
             /// value reaches.
             /// </summary>
@@ -37,7 +33,7 @@ namespace gallelia.RoyalTS.Controls
         private int _Maximum = 100;
         private int _Value = 0;
         private List<Color> _ColorList;
-        private BarStyle _Style = BarStyle.Expand;
+        private BarStyle _Style = BarStyle.Flow;
 
         #endregion
 
@@ -106,10 +102,7 @@ namespace gallelia.RoyalTS.Controls
                 return;
             }
 
-            // Flow lays the gradient over the whole bar, Expand over the filled part only.
-            Rectangle gradient = _Style == BarStyle.Flow ? bar : fill;
-
-            using (LinearGradientBrush brush = new LinearGradientBrush(gradient, _ColorList[0], _ColorList[_ColorList.Count - 1], LinearGradientMode.Horizontal))
+            using (LinearGradientBrush brush = new LinearGradientBrush(bar, _ColorList[0], _ColorList[_ColorList.Count - 1], LinearGradientMode.Horizontal))
             {
                 ColorBlend blend = new ColorBlend(_ColorList.Count);
                 for (int i = 0; i < _ColorList.Count; i++)

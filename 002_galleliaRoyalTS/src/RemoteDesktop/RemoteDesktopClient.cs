@@ -430,9 +430,9 @@ namespace gallelia.RoyalTS.RemoteDesktop
             ExternalLeft = location.X;
             ExternalTop = location.Y;
             // Screens are told apart by the first 12 characters of their device name (as
-            // UxHelper.EnsureFormIsVisible compares them); a shorter name is kept whole.
+            // UxHelper.EnsureFormIsVisible compares them).
             string deviceName = System.Windows.Forms.Screen.FromControl(_FormExternal).DeviceName;
-            ExternalScreen = deviceName.Length > 12 ? deviceName.Substring(0, 12) : deviceName;
+            ExternalScreen = deviceName.Substring(0, Math.Min(12, deviceName.Length));
 
             _FormExternal = null;
             Controls.Add(_RdpClient);
