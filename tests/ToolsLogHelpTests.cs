@@ -32,6 +32,7 @@ namespace gallelia.RoyalTS.Tests
 		public void Dispose()
 		{
 			FormMain.ApplicationSettings.Reset();
+			Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", null);
 			Directory.Delete(Folder, true);
 		}
 
@@ -64,9 +65,10 @@ namespace gallelia.RoyalTS.Tests
 					}
 					else if (d is FormTaskDetails && step == 1)
 					{
+						// A name that a default task has: declining the warning keeps the editor open.
 						step = 2;
 						var details = (FormTaskDetails)d;
-						details.TextBoxTaskName.Text = "Touch host";
+						details.TextBoxTaskName.Text = "PING";
 						details.TextBoxApplication.Text = "/bin/touch";
 						details.TextBoxParameter.Text = Folder + "/";
 						details.TextBoxParameter.SelectionStart = details.TextBoxParameter.Text.Length;
@@ -74,9 +76,20 @@ namespace gallelia.RoyalTS.Tests
 						FormMainHarness.Field<ContextMenuStrip>(details, "ContextMenuFlyout").Items.Cast<ToolStripItem>().Single(i => i.Text == "Host").PerformClick();
 						details.CheckBoxRequiresConfirmation.Checked = true;
 						details.CheckBoxQuickAccess.Checked = true;
-						FormMainHarness.Click(details, "OK");
+						details.BeginInvoke(new MethodInvoker(() => FormMainHarness.Click(details, "OK")));
 					}
-					else if (d is FormTasks && step == 2)
+					else if (d.Text == "Duplicate Name Exists" && step == 2)
+					{
+						step = 3;
+						return FormMainHarness.Click(d, "No");
+					}
+					else if (d is FormTaskDetails && step == 3)
+					{
+						step = 4;
+						((FormTaskDetails)d).TextBoxTaskName.Text = "Touch host";
+						FormMainHarness.Click(d, "OK");
+					}
+					else if (d is FormTasks && step >= 3 && !Application.OpenForms.OfType<FormTaskDetails>().Any())
 						return false;
 					else if (d.Text == "Confirm Task Execution")
 						return FormMainHarness.Click(d, "Yes");
@@ -121,6 +134,8 @@ namespace gallelia.RoyalTS.Tests
 			string startupFileMessage = null, configFolder;
 			System.Drawing.Color treeColour;
 
+			// Mono's event log, kept as files in this folder.
+			Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + Path.Combine(Folder, "events"));
 			using (var main = new FormMainHarness())
 			{
 				configFolder = main.ConfigFolder;
@@ -166,6 +181,9 @@ namespace gallelia.RoyalTS.Tests
 				main.Execute("CmdToolsOptions");
 
 				Assert.Equal("Enter a .rts file to open on application start.", startupFileMessage);
+				// "Also write to Event Log" mirrors the entry, with this user and machine.
+				string mirrored = File.ReadAllText(Directory.GetFiles(Path.Combine(Folder, "events", "Royal TS"), "*.log").Single());
+				Assert.Contains("Options changed by user.\n\nMore Information:\nLocal User: " + Environment.UserName + "\nLocal Host: " + Environment.MachineName, mirrored);
 				Assert.Equal(PaletteMode.SparkleOrange, FormMain.KryptonPaletteMain.BasePaletteMode);
 				Assert.NotEqual(treeColour, main.Get<LidorSystems.IntegralUI.Lists.TreeView>("TreeViewNavigate").SelectedNodeStyle.BorderColor);
 

@@ -207,6 +207,9 @@ namespace gallelia.RoyalTS
             // before this point use the earlier level.
             Log.LoggingLevel = (LogEntry.Severities)ApplicationSettings.Configuration.LoggingLevel;
             Log.CreateEventLogEntry = ApplicationSettings.Configuration.UseEventLog;
+            Log.CanLogToEventLog = true;
+            Log.LocalHost = Environment.MachineName;
+            Log.LocalUser = Environment.UserName;
             Log.Instance.Add(
                 LogEntry.Severities.Debug,
                 "Application",

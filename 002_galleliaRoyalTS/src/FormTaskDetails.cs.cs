@@ -119,9 +119,9 @@ namespace gallelia.RoyalTS
         private void ButtonOK_Click(object sender, EventArgs e)
         {
             // Nothing is checked here; the caller reads the public text boxes and check boxes only
-            // when the result is OK.
+            // when the result is OK. Setting the result closes the modal dialog; a closing handler
+            // that cancels keeps it open.
             this.DialogResult = DialogResult.OK;
-            this.Close();
         }
 
         private void FlyoutItem_Click(object sender, EventArgs e)
