@@ -84,8 +84,8 @@ namespace gallelia.Utilities
 
 		/// <summary>
 		/// Runs on the finalizer thread with no guaranteed order; it calls Save, so unsaved changes
-		/// are written only if CfgDocument is still usable here, and an exception thrown from a
-		/// finalizer ends the process.
+		/// are written only if CfgDocument is still usable here. A failed write is dropped, since
+		/// an exception thrown from a finalizer ends the process.
 		/// </summary>
 		~AppConfigManager()
 		{
@@ -98,9 +98,10 @@ namespace gallelia.Utilities
 			{
 				this.Save();
 			}
-			catch(Exception ex)
+			catch(Exception)
 			{
-				throw new Exception("Cannot write to configuration file.", ex);
+				// The configuration file cannot be written; the pending changes are lost
+				// rather than letting the exception leave the finalizer.
 			}
 
 			finally
