@@ -24,6 +24,10 @@ namespace gallelia.RoyalTS.Controls
         /// </summary>
         private LinkLabel LinkLabelHelp;
         /// <summary>
+        /// Set while the mouse click that already showed the help is still being processed
+        /// </summary>
+        private bool clickShowedHelp;
+        /// <summary>
         /// Clean up any resources being used.
         /// </summary>
         /// <param name="disposing">True if managed resources should be disposed; otherwise, false.</param>
@@ -98,6 +102,9 @@ namespace gallelia.RoyalTS.Controls
         private void LinkLabelHelp_Click(object sender, EventArgs e)
         {
             ShowHelp();
+            // LinkClicked follows Click for the same mouse click; it is cleared once this message is done.
+            clickShowedHelp = true;
+            BeginInvoke(new MethodInvoker(delegate { clickShowedHelp = false; }));
         }
         /// <summary>
         /// Handles the LinkClicked event of the LinkLabelHelp control.
@@ -107,6 +114,7 @@ namespace gallelia.RoyalTS.Controls
         private void LinkLabelHelp_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // LinkClicked also fires when the link is activated from the keyboard.
+            if (clickShowedHelp) return;
             ShowHelp();
         }
 
