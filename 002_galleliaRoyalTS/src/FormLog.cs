@@ -75,7 +75,7 @@ namespace gallelia.RoyalTS
 		private string LogDetailGetHTML(LogEntry logEntry)
 		{
 		  // Builds a two-column layout: field labels on the left and Message and Details on the
-		  // right. Message and Details go into the markup as they are, with only "\n" changed to
+		  // right. Message and Details are HTML-escaped, then "\n" is changed to
 		  // <BR>.
 		  var str = new StringBuilder();
 
@@ -142,14 +142,14 @@ namespace gallelia.RoyalTS
 				// with content.
 				var message = "&nbsp;";
 				if (logEntry.Message != null)
-					message = logEntry.Message.Replace("\n", "<BR>");
+					message = HtmlEscape(logEntry.Message).Replace("\n", "<BR>");
 
 				str.AppendFormat("<B style=\"color: #000000; font-weight: bold;\">Message:</B><BR>{0}<BR><BR>\n", message);
 
 				// Same fallback for entries with no details.
 				var details = "&nbsp;";
 				if (logEntry.Details != null)
-				    details = logEntry.Details.Replace("\n", "<BR>");
+				    details = HtmlEscape(logEntry.Details).Replace("\n", "<BR>");
 
 				str.AppendFormat("<B style=\"color: #000000; font-weight: bold;\">Details:</B><BR>{0}\n", details);
 
@@ -161,6 +161,23 @@ namespace gallelia.RoyalTS
 				  str.AppendLine("</TABLE>");
 
 			return str.ToString();
+		}
+
+		private static string HtmlEscape(string text)
+		{
+			return text.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;");
+		}
+
+		private static string ClipboardHtmlFormat(string html)
+		{
+			const string header = "Version:0.9\r\nStartHTML:{0:D10}\r\nEndHTML:{1:D10}\r\nStartFragment:{2:D10}\r\nEndFragment:{3:D10}\r\n";
+			const string pre = "<HTML><BODY><!--StartFragment-->";
+			const string post = "<!--EndFragment--></BODY></HTML>";
+			var startHtml = String.Format(header, 0, 0, 0, 0).Length;
+			var startFragment = startHtml + Encoding.UTF8.GetByteCount(pre);
+			var endFragment = startFragment + Encoding.UTF8.GetByteCount(html);
+			var endHtml = endFragment + Encoding.UTF8.GetByteCount(post);
+			return String.Format(header, startHtml, endHtml, startFragment, endFragment) + pre + html + post;
 		}
 
 		/// <summary>
@@ -287,7 +304,7 @@ namespace gallelia.RoyalTS
 				str.AppendLine("<HR>");
 
 				// Html format lets rich targets keep the bold labels and the table layout.
-				Clipboard.SetText(str.ToString(), TextDataFormat.Html);
+				Clipboard.SetText(ClipboardHtmlFormat(str.ToString()), TextDataFormat.Html);
 
 				// Toss it
 				PanelLog.Controls.Remove(rdpControl);
