@@ -99,6 +99,7 @@ namespace gallelia.RoyalTS
 				TreeNode SrcNode = (TreeNode)e.Data.GetData(typeof(TreeNode));
 				Point pt = TreeViewNavigate.PointToClient(new Point(e.X, e.Y));
 				TreeNode DestNode = TreeViewNavigate.GetNodeAt(pt);
+				if (DestNode == null) return;
 				UxHelper.DropMarkerPosition dropMarkerPosition = UxHelper.GetDropMarkerPosition(TreeViewNavigate, DestNode, pt);
 
 				// The document is marked dirty before the move, even when source and destination
@@ -128,6 +129,7 @@ namespace gallelia.RoyalTS
 				{
 					Point pt = TreeViewNavigate.PointToClient(new Point(e.X, e.Y));
 					TreeNode destNode = TreeViewNavigate.GetNodeAt(pt);
+					if (destNode == null) return;
 					UxHelper.DropMarkerPosition dropMarkerPosition = UxHelper.GetDropMarkerPosition(TreeViewNavigate, destNode, pt);
 					DocumentCurrent.IsDirty = true;
 
