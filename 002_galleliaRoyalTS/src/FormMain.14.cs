@@ -144,12 +144,13 @@ namespace gallelia.RoyalTS
         void PostDisconnect(RTSConnection selectedConnection)
         {
             // Tasks are looked up on the parent's task list by the connection's post-disconnect
-            // task ID. Matches are removed from that list, not run.
+            // task ID. Matches are run on a separate thread.
             List<Task> taskList = selectedConnection.Parent.TaskList.FindAll(t => t.TaskID == selectedConnection.PostDisconnectTaskID);
 
             if (taskList.Count > 0)
             {
-                selectedConnection.Parent.TaskList.RemoveAll(t => t.TaskID == selectedConnection.PostDisconnectTaskID);
+                Thread postDisconnectThread = new Thread((ThreadStart)delegate { NewConnectionThread(taskList, selectedConnection.IsCommandScriptTextVariableEnabled); });
+                postDisconnectThread.Start();
             }
         }
 
