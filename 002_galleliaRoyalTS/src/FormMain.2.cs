@@ -159,9 +159,9 @@ namespace gallelia.RoyalTS
                     int CurVer = 0;
                     bool NewVersionAvailable = false;
 
-                    // Versions are compared by removing the dots and parsing the digits as one
-                    // integer, e.g. "1.6.10" becomes 1610 and "1.7.0" becomes 170, so 1.7.0 counts
-                    // as older. Versions with different digit counts do not compare correctly.
+                    // The version must still parse as one integer once the dots are removed; the
+                    // dot-separated parts are then compared one by one, so 1.7.0 counts as newer
+                    // than 1.6.10.
                     bool Success1 = Int32.TryParse(cfua.Version.Replace(".", string.Empty), out ExeVer);
                     if (Success1 == true)
                     {
@@ -170,7 +170,7 @@ namespace gallelia.RoyalTS
                         bool Success2 = Int32.TryParse("1.6.10".Replace(".", string.Empty), out CurVer);
                         if (Success2 == true)
                         {
-                            if (ExeVer > CurVer)
+                            if (CompareVersionParts(cfua.Version, "1.6.10") > 0)
                             {
                                 NewVersionAvailable = true;
                             }
@@ -200,6 +200,21 @@ namespace gallelia.RoyalTS
                     }
                 }
             }
+        }
+
+        private static int CompareVersionParts(string a, string b)
+        {
+            string[] pa = a.Trim().Split('.');
+            string[] pb = b.Trim().Split('.');
+            for (int i = 0; i < Math.Max(pa.Length, pb.Length); i++)
+            {
+                int x = 0;
+                int y = 0;
+                if (i < pa.Length) Int32.TryParse(pa[i], out x);
+                if (i < pb.Length) Int32.TryParse(pb[i], out y);
+                if (x != y) return x.CompareTo(y);
+            }
+            return 0;
         }
 
         #endregion
@@ -235,11 +250,11 @@ namespace gallelia.RoyalTS
                 // in; otherwise the first error is reported.
                 if ((args.UserName.Length != 0) && (args.Password.Length != 0))
                 {
+                    IntPtr hToken = IntPtr.Zero;
+                    /* Logon with new token and use it for querying the host */
+                    IntPtr hTokenCurrent = System.IntPtr.Zero;
                     try
                     {
-                        IntPtr hToken;
-                        /* Logon with new token and use it for querying the host */
-                        IntPtr hTokenCurrent = System.IntPtr.Zero;
                         // Logon type 2 is interactive and provider 0 is the default provider; the
                         // duplicated token is needed because WindowsIdentity requires an
                         // impersonation-level token.
@@ -247,16 +262,19 @@ namespace gallelia.RoyalTS
                         {
                             if (RDPUtility.DuplicateToken(hToken, RDPUtility.SecurityImpersonation, out hTokenCurrent))
                             {
-                                // If the query while impersonating throws, Undo is skipped and the
-                                // handles below are not closed, because the exception goes
-                                // straight to the outer catch.
+                                // Impersonation is always undone, even if the query throws.
                                 WindowsIdentity newID = new WindowsIdentity(hTokenCurrent);
                                 WindowsImpersonationContext impersonatedUser = newID.Impersonate();
-                                results.Sessions = MyRDP.GetServerSessions(args.Host);
+                                try
+                                {
+                                    results.Sessions = MyRDP.GetServerSessions(args.Host);
 
-                                e.Result = results;
-
-                                impersonatedUser.Undo();
+                                    e.Result = results;
+                                }
+                                finally
+                                {
+                                    impersonatedUser.Undo();
+                                }
                             }
                         }
                         else
@@ -268,8 +286,16 @@ namespace gallelia.RoyalTS
                             e.Result = results;
                         }
 
-                        // Both handles are closed only on paths that reach here without an
-                        // exception.
+                    }
+                    catch (Exception ex2)
+                    {
+                        results.Error = ex2;
+
+                        e.Result = results;
+                    }
+                    finally
+                    {
+                        // Both handles are closed on every path, including after an exception.
                         if (hToken != IntPtr.Zero)
                         {
                             RDPUtility.CloseHandle(hToken);
@@ -279,12 +305,6 @@ namespace gallelia.RoyalTS
                         {
                             RDPUtility.CloseHandle(hTokenCurrent);
                         }
-                    }
-                    catch (Exception ex2)
-                    {
-                        results.Error = ex2;
-
-                        e.Result = results;
                     }
                 }
                 else
