@@ -90,9 +90,16 @@ namespace gallelia.RoyalTS
 							// Bulk Edit Configuration Dialog
 							RTSConnection TempConnection = new RTSConnection();
 							RemoteDesktopClientDefaultsController TempController = new RemoteDesktopClientDefaultsController();
-							// Unlike quick add, a failure loading the defaults is not caught here
-							// and leaves this handler.
-							TempController.Load(Properties.Settings.Default.ConfigurationPath);
+							// As with quick add, a failure loading the defaults is logged and bulk
+							// edit opens with whatever DefaultValues the controller holds.
+							try
+							{
+								TempController.Load(Properties.Settings.Default.ConfigurationPath);
+							}
+							catch (Exception CurrentException)
+							{
+								Log.Instance.Add(LogEntry.Severities.Error, "Application", "Error loading connection default values: {0}" .FormatWith(CurrentException.Message), CurrentException.ToString());
+							}
 							TempConnection = TempController.DefaultValues;
 							FormRemoteDesktopBulkEdit TempDialog = new FormRemoteDesktopBulkEdit();
 							TempDialog.Setup(TempConnection, this.DocumentCurrent.Categories, this.TaskSettings.Configuration);
