@@ -123,13 +123,18 @@ namespace gallelia.RoyalTS
                             }
 
                             e.Cancel = false;
+                            if (CmdToolsSaveWindowSettingsOnExit.Checked)
+                            {
+                                CmdToolsSaveWindowSettingsNow.PerformExecute();
+                            }
+
                             return;
                         }
                     }
                 }
             }
 
-            // This runs only when no active session caused an early return above.
+            // The Yes answer above saves the same way before it returns.
             if (CmdToolsSaveWindowSettingsOnExit.Checked)
             {
                 CmdToolsSaveWindowSettingsNow.PerformExecute();
