@@ -239,9 +239,13 @@ namespace gallelia.RoyalTS.RemoteDesktop
             if (m.Msg == WM_SYSCOMMAND)
             {
                 IntPtr wParam = m.WParam;
-                // The full wParam is compared, so the SC_ cases match only when the low four bits
-                // are zero.
+                // The SC_ cases are compared without the low four bits, which the system uses
+                // internally. The added items are compared by their full ID.
                 int id = wParam.ToInt32();
+                if ((id & 0xFFF0) == SC_MAXIMIZE || (id & 0xFFF0) == SC_RESTORE)
+                {
+                    id &= 0xFFF0;
+                }
 
                 switch (id)
                 {
