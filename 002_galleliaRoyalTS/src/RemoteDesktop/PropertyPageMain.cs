@@ -136,6 +136,7 @@ namespace gallelia.RoyalTS.RemoteDesktop
         // Re-applies the user-name rule so the password box and toggle follow the current user
         // name.
         TextBoxUserName_TextChanged(null, null);
+        CheckBoxEnableAutoLogon.Enabled = !(TextBoxPassword.Text.Length == 0);
       }
       else
       {
