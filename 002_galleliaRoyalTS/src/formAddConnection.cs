@@ -122,8 +122,8 @@ namespace gallelia.RoyalTS
 			this.tabWizard.IDEPixelArea = true;
 			this.tabWizard.Location = new System.Drawing.Point(0, 88);
 			this.tabWizard.Name = "tabWizard";
-			this.tabWizard.SelectedIndex = 2;
-			this.tabWizard.SelectedTab = this.wzrdAdvanced;
+			this.tabWizard.SelectedIndex = 0;
+			this.tabWizard.SelectedTab = this.wzrdConnection;
 			this.tabWizard.Size = new System.Drawing.Size(626, 256);
 			this.tabWizard.TabIndex = 0;
 			this.tabWizard.TabPages.AddRange(new Crownwood.Magic.Controls.TabPage[] {
@@ -139,7 +139,7 @@ namespace gallelia.RoyalTS
 			this.wzrdConnection.Controls.Add(this.ctlConnection);
 			this.wzrdConnection.Location = new System.Drawing.Point(0, 0);
 			this.wzrdConnection.Name = "wzrdConnection";
-			this.wzrdConnection.Selected = false;
+			this.wzrdConnection.Selected = true;
 			this.wzrdConnection.Size = new System.Drawing.Size(626, 256);
 			this.wzrdConnection.TabIndex = 3;
 			this.wzrdConnection.Tag = "Enter a hostname or IP address and a description. Additionally you can specify use" +
@@ -187,6 +187,7 @@ namespace gallelia.RoyalTS
 			this.wzrdAdvanced.Controls.Add(this.ctlAdvanced);
 			this.wzrdAdvanced.Location = new System.Drawing.Point(0, 0);
 			this.wzrdAdvanced.Name = "wzrdAdvanced";
+			this.wzrdAdvanced.Selected = false;
 			this.wzrdAdvanced.Size = new System.Drawing.Size(626, 256);
 			this.wzrdAdvanced.TabIndex = 5;
 			this.wzrdAdvanced.Tag = "Adjust advanced connection settings for this connection.";
