@@ -429,7 +429,7 @@ namespace gallelia.RoyalTS
 			}
 			else
 			{
-			DialogResult =DialogResult.OK;
+			DialogResult =(DialogResult == DialogResult.OK) ? DialogResult.OK : DialogResult.Cancel;
 			}
 		}
 
