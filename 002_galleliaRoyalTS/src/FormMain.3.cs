@@ -638,7 +638,16 @@ namespace gallelia.RoyalTS
             var controller = new RemoteDesktopClientDefaultsController();
             Log.Instance.Add(LogEntry.Severities.Debug, "Edit", "Prepare default value controller class", string.Empty);
 
-            controller.Load(Settings.Default.ConfigurationPath);
+            // As with quick add, a failure loading the defaults is logged and the wizard opens with
+            // whatever DefaultValues the controller holds.
+            try
+            {
+                controller.Load(Settings.Default.ConfigurationPath);
+            }
+            catch (Exception CurrentException)
+            {
+                Log.Instance.Add(LogEntry.Severities.Error, "Application", "Error loading connection default values: {0}".FormatWith(CurrentException.Message), CurrentException.ToString());
+            }
             Log.Instance.Add(LogEntry.Severities.Debug, "Edit", "Load default values", string.Empty);
 
             defaultValues = controller.DefaultValues;
