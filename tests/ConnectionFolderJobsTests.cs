@@ -153,8 +153,11 @@ namespace gallelia.RoyalTS.Tests
 					{
 						step = 1;
 						var mainPage = FormMainHarness.Field<PropertyPageMain>(d, "PropertyPageEditMain");
-						mainPage.TextBoxName.Text = "srv1b";
 						mainPage.TextBoxUserName.Text = "admin";
+						mainPage.TextBoxPassword.Text = "pw";
+						// Clearing and retyping the name keeps automatic logon with the password.
+						mainPage.TextBoxName.Text = "";
+						mainPage.TextBoxName.Text = "srv1b";
 						var notes = FormMainHarness.Field<PropertyPageNotes>(d, "PropertyPageEditNotes");
 						FormMainHarness.Field<TextBox>(notes, "TextBoxCustomField1").Text = "rack 4";
 						FormMainHarness.Field<TextBox>(notes, "HtmlTextboxNotes").Text = "<b>spare</b>";
@@ -209,8 +212,8 @@ namespace gallelia.RoyalTS.Tests
 				Assert.Equal("You need to enter a folder name.", refusal);
 				RTSConnection edited = main.Document.ConnectionGetFromID(connection.ConnectionID);
 				Assert.Equal("Lab", main.Document.FolderGetFromConnection(edited).CategoryName);
-				Assert.Equal(new object[] { "srv1b", "admin", "rack 4", "<b>spare</b>", false, true, driveLetter, 1, "gw.example.test" },
-					new object[] { edited.ConnectionName, edited.User, edited.CustomField1, edited.Notes, edited.AutoExpand, edited.RedirectDisks, edited.RedirectDisksList, edited.TSGatewayUsageMethod, edited.TSGatewayServer });
+				Assert.Equal(new object[] { "srv1b", "admin", true, "rack 4", "<b>spare</b>", false, true, driveLetter, 1, "gw.example.test" },
+					new object[] { edited.ConnectionName, edited.User, edited.SavePassword, edited.CustomField1, edited.Notes, edited.AutoExpand, edited.RedirectDisks, edited.RedirectDisksList, edited.TSGatewayUsageMethod, edited.TSGatewayServer });
 				Assert.Equal(main.Get<TaskSettingsController>("TaskSettings").Configuration.Tasks[0].TaskID, edited.PreConnectTaskID);
 				// The document took the edited connection: the tree and the log show its new name.
 				Assert.Equal("srv1b", main.Get<TreeView>("TreeViewNavigate").FindNode(edited.ConnectionID, ListSearchCriteria.ById).Text);
@@ -252,6 +255,8 @@ namespace gallelia.RoyalTS.Tests
 				RTSConnection[] connections = Add(main, "Servers", "a1", "a2", "a3");
 				Select(main, null);
 				SelectInList(main, "a1", "a3");
+				// A defaults file that cannot be read is logged, and bulk edit still opens.
+				File.WriteAllText(Path.Combine(main.ConfigFolder, "gallelia.RoyalTS.RTSConnection.xml"), "not xml");
 				main.OnDialog(d =>
 				{
 					var bulk = (FormRemoteDesktopBulkEdit)d;
@@ -263,6 +268,7 @@ namespace gallelia.RoyalTS.Tests
 				main.Execute("CmdEditOldProperties");
 
 				Assert.Equal(new[] { "web farm", "", "web farm" }, connections.Select(c => c.Description));
+				Assert.True(main.Logged("Error loading connection default values"));
 			}
 		}
 

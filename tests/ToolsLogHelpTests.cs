@@ -357,6 +357,8 @@ namespace gallelia.RoyalTS.Tests
 			using (var main = new FormMainHarness())
 			{
 				Assert.StartsWith("A new version of Royal TS is available: Version 1.6.11", CheckForUpdates(main, "1.6.11"));
+				// Fewer digits once the dots are gone, but a newer minor version.
+				Assert.StartsWith("A new version of Royal TS is available: Version 1.7.0", CheckForUpdates(main, "1.7.0"));
 				Assert.Equal("Your current version is up to date!", CheckForUpdates(main, "1.6.10"));
 			}
 		}
