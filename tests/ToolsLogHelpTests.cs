@@ -260,7 +260,7 @@ namespace gallelia.RoyalTS.Tests
 		{
 			using (var main = new FormMainHarness())
 			{
-				Log.Instance.Add(LogEntry.Severities.Warning, "Application", "Newest entry", "First line\nSecond line");
+				Log.Instance.Add(LogEntry.Severities.Warning, "Application", "Newest entry", "First line\n<Second line>");
 				main.Execute("CmdViewShowLog");
 				FormLog log = Application.OpenForms.OfType<FormLog>().Single();
 				GridView view = FormMainHarness.Field<GridView>(log, "GridViewLogEntries");
@@ -299,7 +299,11 @@ namespace gallelia.RoyalTS.Tests
 				Assert.Contains("(" + new ROOT.CIMV2.OperatingSystem0().Caption, text);
 				Assert.Contains("         Message: Newest entry", text);
 				FormMainHarness.Field<ToolStripItem>(log, "ToolLogEntryCopyToClipboard").PerformClick();
-				Assert.Contains("<B>Remote Desktop Client:</B> stand-in", Clipboard.GetText(TextDataFormat.Html));
+				string html = Clipboard.GetText(TextDataFormat.Html);
+				// The clipboard's HTML header, then the markup with the entry's own text escaped.
+				Assert.StartsWith("Version:0.9", html);
+				Assert.Contains("<B>Remote Desktop Client:</B> stand-in", html);
+				Assert.Contains("First line<BR>&lt;Second line&gt;", html);
 
 				// Refresh shows later entries; Clear empties the log after its confirmation.
 				Log.Instance.Add(LogEntry.Severities.Information, "Application", "Later entry", string.Empty);
