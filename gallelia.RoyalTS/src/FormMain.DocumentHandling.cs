@@ -347,7 +347,7 @@ namespace gallelia.RoyalTS
 					DocumentCurrent.Signature = form.TextBoxPassword.Text.CalculateHash();
 					// CL2 holds the "protect document changes" flag as text, encrypted with the
 					// document key already updated by ChangeKey above.
-					DocumentCurrent.CL2 = bool.Parse(form.CheckBoxProtectDocumentChanges.Checked.ToString()).ToString().Encrypt(DocumentCurrent.Key);
+					DocumentCurrent.CL2 = form.CheckBoxProtectDocumentChanges.Checked.ToString().Encrypt(DocumentCurrent.Key);
 					DocumentCurrent.SL2 = form.TextBoxPassword.Text.CalculateHash();
 					DocumentCurrent.DocumentPropertyKey = form.TextBoxPassword.Text;
 					

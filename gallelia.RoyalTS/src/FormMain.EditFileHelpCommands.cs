@@ -201,8 +201,7 @@ namespace gallelia.RoyalTS
 				// The log entry is written after the blanking, so its name, ID and host fields
 				// come out empty.
 				this.DocumentCurrent.SaveConnectionConfig(TempConnection);
-				Log TempLog = Log.Instance;
-				TempLog.Add(new LogEntry()
+				Log.Instance.Add(new LogEntry()
 				{
 					TimeStamp = DateTime.Now,
 					Severity = LogEntry.Severities.Information,

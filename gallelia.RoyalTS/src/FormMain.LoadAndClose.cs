@@ -432,7 +432,7 @@ namespace gallelia.RoyalTS
             // First argument is a file to open, optionally followed by a connect command
             if (Environment.GetCommandLineArgs().Length > 1 && !Environment.GetCommandLineArgs()[1].ToLower().Trim().StartsWith("/connect:"))
             {
-                DocumentCurrent.FileName = Environment.GetCommandLineArgs()[1].ToString().Trim();
+                DocumentCurrent.FileName = Environment.GetCommandLineArgs()[1].Trim();
 
                 if (Environment.GetCommandLineArgs().Length > 2)
                 {
@@ -495,8 +495,7 @@ namespace gallelia.RoyalTS
             // minimum size.
             if (SplitContainerSessionInformation.SplitterDistance > SplitContainerSessionInformation.Height)
             {
-                int tmp = SplitContainerSessionInformation.Height - 26;
-                if (tmp > SplitContainerSessionInformation.Panel1MinSize)
+                if (SplitContainerSessionInformation.Height - 26 > SplitContainerSessionInformation.Panel1MinSize)
                 {
                     SplitContainerSessionInformation.SplitterDistance = SplitContainerSessionInformation.Height - 26;
                 }

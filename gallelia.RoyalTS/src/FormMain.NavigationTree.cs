@@ -261,14 +261,12 @@ namespace gallelia.RoyalTS
 
 			while (node != null)
 			{
-				Rectangle rRect = node.Bounds;
-
 				// The right edge of the node is compared with the right edge of the content panel;
 				// only a label that runs past the visible area gets a tooltip.
-				int wText = rRect.X + node.Bounds.Width;
-				int wView = TreeViewNavigate.ContentPanel.Bounds.X + TreeViewNavigate.ContentPanel.Bounds.Width;
+				int nodeRight = node.Bounds.X + node.Bounds.Width;
+				int viewRight = TreeViewNavigate.ContentPanel.Bounds.X + TreeViewNavigate.ContentPanel.Bounds.Width;
 
-				if (wText > wView)
+				if (nodeRight > viewRight)
 				{
 					node.ToolTip = node.Text;
 				}
@@ -302,9 +300,9 @@ namespace gallelia.RoyalTS
 		{
 			switch (m.Msg)
 			{
-				// Message 126 is handled for display settings changes; base.WndProc still runs
+				// WM_DISPLAYCHANGE is handled for display settings changes; base.WndProc still runs
 				// afterwards so default processing is kept.
-				case 126:
+				case (int)WM_DISPLAYCHANGE:
 					DisplaySettingsChanged();
 					break;
 			}

@@ -447,26 +447,26 @@ return;
 this.MenuActionsConnectWithOptionsSeparatorScreens.Visible = true;
 this.ToolActionsConnectWithOptionsSeparatorScreens.Visible = true;
 this.ContextMenuItemTreeActionsConnectWithOptionsSepScreens.Visible = true;
-int numberOfScreens = 0;
+int screenIndex = 0;
 // Entries are numbered from 1. With two screens this gives "Display 1"/\\.\DISPLAY1 and "Display
 // 2"/\\.\DISPLAY2, matching the form stored by the save command.
-while (numberOfScreens < UxHelper.GetNumberOfScreens())
+while (screenIndex < UxHelper.GetNumberOfScreens())
 {
-ToolStripMenuItem anActionsConnectWithOptionsRootItem = new ToolStripMenuItem(@"Display {0}".FormatWith(numberOfScreens + 1));
-anActionsConnectWithOptionsRootItem.Tag = @"\\.\DISPLAY{0}".FormatWith(numberOfScreens+1);
+ToolStripMenuItem anActionsConnectWithOptionsRootItem = new ToolStripMenuItem(@"Display {0}".FormatWith(screenIndex + 1));
+anActionsConnectWithOptionsRootItem.Tag = @"\\.\DISPLAY{0}".FormatWith(screenIndex+1);
 anActionsConnectWithOptionsRootItem.Click += this.ConnectWithOptionsDisplay_ClickedFromMenu;
 MenuActionsConnectWithOptionsRoot.DropDownItems.Add(anActionsConnectWithOptionsRootItem);
-ToolStripMenuItem aToolActionsConnectWithOptionsRootItem = new ToolStripMenuItem(@"Display {0}".FormatWith(numberOfScreens+1));
-aToolActionsConnectWithOptionsRootItem.Tag = @"\\.\DISPLAY{0}".FormatWith(numberOfScreens + 1);
+ToolStripMenuItem aToolActionsConnectWithOptionsRootItem = new ToolStripMenuItem(@"Display {0}".FormatWith(screenIndex+1));
+aToolActionsConnectWithOptionsRootItem.Tag = @"\\.\DISPLAY{0}".FormatWith(screenIndex + 1);
 aToolActionsConnectWithOptionsRootItem.Click += this.ConnectWithOptionsDisplay_ClickedFromToolbar;
 ToolActionsConnectWithOptionsRoot.DropDownItems.Add(aToolActionsConnectWithOptionsRootItem);
-KryptonContextMenuItem aContextMenuItemTreeActionsConnectWithOptionsItem = new KryptonContextMenuItem(@"Display {0}".FormatWith(numberOfScreens+1));
-aContextMenuItemTreeActionsConnectWithOptionsItem.Tag = @"\\.\DISPLAY{0}".FormatWith(numberOfScreens + 1);
+KryptonContextMenuItem aContextMenuItemTreeActionsConnectWithOptionsItem = new KryptonContextMenuItem(@"Display {0}".FormatWith(screenIndex+1));
+aContextMenuItemTreeActionsConnectWithOptionsItem.Tag = @"\\.\DISPLAY{0}".FormatWith(screenIndex + 1);
 // AutoClose is false so the context menu stays open after a display is picked.
 aContextMenuItemTreeActionsConnectWithOptionsItem.AutoClose = false;
 aContextMenuItemTreeActionsConnectWithOptionsItem.Click += this.ConnectWithOptionsDisplay_Click;
 this.ContextMenuItemsTreeActionsConnectWithOptions.Items.Add(aContextMenuItemTreeActionsConnectWithOptionsItem);
-numberOfScreens++;
+screenIndex++;
 }
 }
 }

@@ -366,9 +366,9 @@ namespace gallelia.RoyalTS
 			// clicked item toggles and all the others are cleared, so at most one display is
 			// checked in each of the three menus. Every item past the separator must have a
 			// non-null Tag.
-			for (int btnIndex = MenuActionsConnectWithOptionsRoot.DropDownItems.Count - 1; btnIndex > MenuActionsConnectWithOptionsRoot.DropDownItems.IndexOf(MenuActionsConnectWithOptionsSeparatorScreens); btnIndex--)
+			for (int itemIndex = MenuActionsConnectWithOptionsRoot.DropDownItems.Count - 1; itemIndex > MenuActionsConnectWithOptionsRoot.DropDownItems.IndexOf(MenuActionsConnectWithOptionsSeparatorScreens); itemIndex--)
 			{
-				var menuItem = (ToolStripMenuItem)MenuActionsConnectWithOptionsRoot.DropDownItems[btnIndex];
+				var menuItem = (ToolStripMenuItem)MenuActionsConnectWithOptionsRoot.DropDownItems[itemIndex];
 
 				if (menuItem.Tag.ToString() == ClickedDisplayItem)
 					menuItem.Checked = !menuItem.Checked;
@@ -376,9 +376,9 @@ namespace gallelia.RoyalTS
 					menuItem.Checked = false;
 			}
 
-			for (int btnIndex = ToolActionsConnectWithOptionsRoot.DropDownItems.Count - 1; btnIndex > ToolActionsConnectWithOptionsRoot.DropDownItems.IndexOf(ToolActionsConnectWithOptionsSeparatorScreens); btnIndex--)
+			for (int itemIndex = ToolActionsConnectWithOptionsRoot.DropDownItems.Count - 1; itemIndex > ToolActionsConnectWithOptionsRoot.DropDownItems.IndexOf(ToolActionsConnectWithOptionsSeparatorScreens); itemIndex--)
 			{
-				var menuItem = (ToolStripMenuItem)ToolActionsConnectWithOptionsRoot.DropDownItems[btnIndex];
+				var menuItem = (ToolStripMenuItem)ToolActionsConnectWithOptionsRoot.DropDownItems[itemIndex];
 
 				if (menuItem.Tag.ToString() == ClickedDisplayItem)
 					menuItem.Checked = !menuItem.Checked;
@@ -386,11 +386,11 @@ namespace gallelia.RoyalTS
 					menuItem.Checked = false;
 			}
 
-			for (int btnIndex = ContextMenuItemsTreeActionsConnectWithOptions.Items.Count - 1; btnIndex > ContextMenuItemsTreeActionsConnectWithOptions.Items.IndexOf(ContextMenuItemTreeActionsConnectWithOptionsSepScreens); btnIndex--)
+			for (int itemIndex = ContextMenuItemsTreeActionsConnectWithOptions.Items.Count - 1; itemIndex > ContextMenuItemsTreeActionsConnectWithOptions.Items.IndexOf(ContextMenuItemTreeActionsConnectWithOptionsSepScreens); itemIndex--)
 			{
-				var menuItem = (KryptonContextMenuItem)ContextMenuItemsTreeActionsConnectWithOptions.Items[btnIndex];
+				var menuItem = (KryptonContextMenuItem)ContextMenuItemsTreeActionsConnectWithOptions.Items[itemIndex];
 
-				if (((string)menuItem.Tag).ToString() == ClickedDisplayItem)
+				if (menuItem.Tag.ToString() == ClickedDisplayItem)
 					menuItem.Checked = (menuItem.Checked == false ? true : false);
 				else
 					menuItem.Checked = false;

@@ -361,8 +361,8 @@ namespace gallelia.RoyalTS
 			ToolStripMenuItem M = (ToolStripMenuItem) sender;
 			// The menu item's Tag must hold the palette mode as a numeric string, otherwise
 			// int.Parse throws.
-			int PaletteMode = int.Parse((string) M.Tag);
-			FormMainSetTheme(PaletteMode, ApplicationSettings.Configuration.RenderFormChrome);
+			int themeID = int.Parse((string) M.Tag);
+			FormMainSetTheme(themeID, ApplicationSettings.Configuration.RenderFormChrome);
 		}
 		private void TreeViewNavigate_AfterCollapse(object sender, ObjectEventArgs e)
 		{

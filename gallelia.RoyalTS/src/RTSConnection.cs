@@ -144,8 +144,7 @@ namespace gallelia.RoyalTS
 
         public object Clone()
         {
-            var mi = MemberwiseClone();
-            return mi;
+            return MemberwiseClone();
         }
 
         public string GetRemoteCredentials()

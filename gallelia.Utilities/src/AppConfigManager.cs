@@ -310,9 +310,7 @@ namespace gallelia.Utilities
 
 		private XmlElement GetSettingsElement(string keyName)
 		{
-			XmlElement settingsElement = FindSettingsElement(keyName);
-
-			return settingsElement;
+			return FindSettingsElement(keyName);
 		}
 
 		private XmlElement FindSettingsElement(string keyName)

@@ -238,10 +238,9 @@ namespace gallelia.RoyalTS.RemoteDesktop
         {
             if (m.Msg == WM_SYSCOMMAND)
             {
-                IntPtr wParam = m.WParam;
                 // The SC_ cases are compared without the low four bits, which the system uses
                 // internally. The added items are compared by their full ID.
-                int id = wParam.ToInt32();
+                int id = m.WParam.ToInt32();
                 if ((id & 0xFFF0) == SC_MAXIMIZE || (id & 0xFFF0) == SC_RESTORE)
                 {
                     id &= 0xFFF0;

@@ -54,7 +54,7 @@ namespace gallelia.RoyalTS.RemoteDesktop
         private System.Windows.Forms.TableLayoutPanel TableLayoutPanelBulkEditMain;
         private System.Windows.Forms.TableLayoutPanel TableLayoutPanelCredentials;
 		
-		private TaskSettingsData dt;
+		private TaskSettingsData m_TaskDefinitions;
 
 		protected override void Dispose( bool disposing )
 		{
@@ -722,11 +722,11 @@ namespace gallelia.RoyalTS.RemoteDesktop
         {
             get
             {
-                return dt;
+                return m_TaskDefinitions;
             }
             set
             {
-                dt = value;
+                m_TaskDefinitions = value;
             }
         }
 

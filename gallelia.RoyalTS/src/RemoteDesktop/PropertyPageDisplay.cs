@@ -466,8 +466,8 @@ namespace gallelia.RoyalTS.RemoteDesktop {
 			ComboBoxDisplay.Items.Add("Last remembered");
 			// Monitors are counted once, when the page is built. Screens added later do not appear
 			// in the list.
-			for (int foo=1; foo<=UxHelper.GetNumberOfScreens(); foo++) {
-				ComboBoxDisplay.Items.Add("Display {0}".FormatWith(foo.ToString()));
+			for (int screenNumber=1; screenNumber<=UxHelper.GetNumberOfScreens(); screenNumber++) {
+				ComboBoxDisplay.Items.Add("Display {0}".FormatWith(screenNumber.ToString()));
 			}
 		}
 
@@ -482,9 +482,8 @@ namespace gallelia.RoyalTS.RemoteDesktop {
 				} else {
 					// "1280 x 720" splits on 'x' into "1280 " and " 720", so Trim is needed before
 					// parsing. A "Custom Size..." entry never reaches this branch.
-					string[] temp = ComboBoxDesktopSize.SelectedItem.ToString().Split('x');
-					string temp1 = temp[1];
-					return Convert.ToInt32(temp1.Trim());
+					string[] sizeParts = ComboBoxDesktopSize.SelectedItem.ToString().Split('x');
+					return Convert.ToInt32(sizeParts[1].Trim());
 				}
 			}
 		}
@@ -498,9 +497,8 @@ namespace gallelia.RoyalTS.RemoteDesktop {
 				} else if (ComboBoxDesktopSize.SelectedItem.ToString() == "Custom Size...") {
 					return (int)NumericUpDownCustomDesktopWidth.Value;
 				} else {
-					string[] temp = ComboBoxDesktopSize.SelectedItem.ToString().Split('x');
-					string temp1 = temp[0];
-					return Convert.ToInt32(temp1.Trim());
+					string[] sizeParts = ComboBoxDesktopSize.SelectedItem.ToString().Split('x');
+					return Convert.ToInt32(sizeParts[0].Trim());
 				}
 			}
 		}
