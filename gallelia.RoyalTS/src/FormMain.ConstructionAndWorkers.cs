@@ -116,8 +116,8 @@ namespace gallelia.RoyalTS
                 wc.Headers.Add("Cache-Control: no-cache");
                 // The query value changes every second, so each check requests a distinct address.
                 byte[] myDataBuffer = wc.DownloadData("http://www.vendor.example/files/rts/version.txt?r=" + System.DateTime.Now.ToLongTimeString());
-                // The body is read as ASCII; any trailing newline or whitespace is kept and makes
-                // the version fail the integer parse below.
+                // The body is read as ASCII; a trailing newline or whitespace is kept, and the
+                // integer parse below tolerates it.
                 RemoteVers = System.Text.Encoding.ASCII.GetString(myDataBuffer);
 
                 Log.Instance.Add(LogEntry.Severities.Debug, "Application", string.Format("Checked for updates online. Version found: {0}", RemoteVers), string.Empty);

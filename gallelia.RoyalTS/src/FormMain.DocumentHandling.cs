@@ -230,8 +230,8 @@ namespace gallelia.RoyalTS
 			
 			ResumeLayout();
 			
-			// The selected ID is reset before the document is cleared so the rebuild triggered by
-			// the clear does not try to restore a node from the closed file.
+			// The selected ID is reset before the document is cleared so the next selection counts
+			// as a change.
 			TreeViewNavigateSelectedID = string.Empty;
 			DocumentCurrent.DocumentClear(true);
 		}

@@ -121,7 +121,7 @@ ApplicationSettings.Configuration.ConfirmClose = MenuToolsConfirmClose.Checked;
 if (this.WindowState != FormWindowState.Minimized) ApplicationSettings.Configuration.SplitterPosition = this.SplitContainerMain.SplitterDistance;
 ApplicationSettings.Configuration.WindowMaximized = this.WindowState == FormWindowState.Maximized;
 // Screen.DeviceName has the form \\.\DISPLAYn, so the first 12 characters keep the prefix and one
-// digit, e.g. \\.\DISPLAY2. Substring throws if the name is shorter than 12 characters.
+// digit, e.g. \\.\DISPLAY2. Math.Min keeps Substring safe for a shorter name.
 ApplicationSettings.Configuration.Screen = Screen.FromControl(this).DeviceName.Substring(0, Math.Min(12, Screen.FromControl(this).DeviceName.Length));
 // When maximized or minimized, Width/Height/Top/Left describe the current state. RestoreBounds
 // holds the normal size that a later restore needs.
@@ -150,8 +150,7 @@ ApplicationSettings.Configuration.DocumentListColumns = columnWidths.ToString();
 int savingRetry = 0;
 Exception savingException = null;
 // The save is tried up to 5 times. A success sets the counter to 200 to leave the loop, and a
-// failure adds one. Only after five failures in a row is savingException still set when the loop
-// ends.
+// failure adds one. Any failed attempt leaves savingException set when the loop ends.
 while (savingRetry < 5)
 {
 try

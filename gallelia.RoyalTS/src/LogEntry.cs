@@ -18,8 +18,7 @@ namespace gallelia.RoyalTS {
         public const string LOG_ITEMTYPE_RDC = "Remote Desktop Client";
 
         /// <summary>
-        /// Values start at 1, so a default Severity of 0 matches no named member until one is
-        /// assigned.
+        /// Security is 0, so an entry whose Severity is never assigned counts as Security.
         /// </summary>
         public enum Severities
             {
