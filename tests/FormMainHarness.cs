@@ -118,8 +118,7 @@ namespace gallelia.RoyalTS.Tests
 
 		public object Call(string name, params object[] args)
 		{
-			MethodInfo method = typeof(FormMain).GetMethods(Members).Single(m => m.Name == name && m.GetParameters().Length == args.Length);
-			return method.Invoke(Form, args);
+			return typeof(FormMain).GetMethods(Members).Single(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(Form, args);
 		}
 
 		/// <summary>

@@ -21,7 +21,7 @@ namespace gallelia.RoyalTS.Tests
 	public class SessionTests : IDisposable
 	{
 		private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-		private readonly string Folder = Path.Combine(Path.GetTempPath(), "rts10-" + Guid.NewGuid().ToString("N"));
+		private readonly string Folder = Path.Combine(Path.GetTempPath(), "rts-session-" + Guid.NewGuid().ToString("N"));
 		private readonly string SessionsFile;
 
 		public SessionTests()

@@ -19,7 +19,7 @@ namespace gallelia.RoyalTS.Tests
 	/// </summary>
 	public class ToolsLogHelpTests : IDisposable
 	{
-		private readonly string Folder = Path.Combine(Path.GetTempPath(), "rts11-" + Guid.NewGuid().ToString("N"));
+		private readonly string Folder = Path.Combine(Path.GetTempPath(), "rts-tools-" + Guid.NewGuid().ToString("N"));
 
 		public ToolsLogHelpTests()
 		{

@@ -64,8 +64,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		public void ExportToXls(string fileName)
 		{
-			var settings = new XmlWriterSettings { Indent = true };
-			using (XmlWriter xml = XmlWriter.Create(fileName, settings))
+			using (XmlWriter xml = XmlWriter.Create(fileName, new XmlWriterSettings { Indent = true }))
 			{
 				const string ss = "urn:schemas-microsoft-com:office:spreadsheet";
 				xml.WriteProcessingInstruction("mso-application", "progid=\"Excel.Sheet\"");
@@ -169,7 +168,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 					}
 					y -= lineHeight;
 				}
-				objects.Add("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 842 595] /Resources << /Font << /F1 3 0 R >> >> /Contents " + (5 + 2 * p) + " 0 R >>");
+				objects.Add("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 " + pageWidth + " " + pageHeight + "] /Resources << /Font << /F1 3 0 R >> >> /Contents " + (5 + 2 * p) + " 0 R >>");
 				objects.Add("<< /Length " + content.Length + " >>\nstream\n" + content + "endstream");
 			}
 

@@ -251,8 +251,7 @@ namespace ComponentFactory.Krypton.Toolkit
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            PaletteBase colors = KryptonManager.Colors;
-            Color text = Secondary ? SystemColors.ControlText : colors.HeaderText;
+            Color text = Secondary ? SystemColors.ControlText : KryptonManager.Colors.HeaderText;
             int right = DisplayRectangle.Width - 4;
             foreach (Control c in Controls)
             {

@@ -107,40 +107,40 @@ namespace ComponentFactory.Krypton.Toolkit
     /// <summary>ToolStrip colours of a base palette.</summary>
     public class KryptonColorTable : ProfessionalColorTable
     {
-        private readonly PaletteBase _p;
-        internal KryptonColorTable(PaletteBase palette) { _p = palette; }
+        private readonly PaletteBase _palette;
+        internal KryptonColorTable(PaletteBase palette) { _palette = palette; }
 
-        public override Color ButtonSelectedGradientBegin { get { return _p.SelectBegin; } }
-        public override Color ButtonSelectedGradientMiddle { get { return _p.SelectEnd; } }
-        public override Color ButtonSelectedGradientEnd { get { return _p.SelectEnd; } }
-        public override Color ButtonSelectedBorder { get { return _p.Border; } }
-        public override Color ButtonCheckedGradientBegin { get { return _p.CheckBegin; } }
-        public override Color ButtonCheckedGradientMiddle { get { return _p.CheckEnd; } }
-        public override Color ButtonCheckedGradientEnd { get { return _p.CheckEnd; } }
-        public override Color ButtonPressedGradientBegin { get { return _p.CheckEnd; } }
-        public override Color ButtonPressedGradientMiddle { get { return _p.CheckBegin; } }
-        public override Color ButtonPressedGradientEnd { get { return _p.CheckBegin; } }
-        public override Color ButtonPressedBorder { get { return _p.Border; } }
-        public override Color MenuItemSelected { get { return _p.SelectBegin; } }
-        public override Color MenuItemSelectedGradientBegin { get { return _p.SelectBegin; } }
-        public override Color MenuItemSelectedGradientEnd { get { return _p.SelectEnd; } }
-        public override Color MenuItemPressedGradientBegin { get { return _p.BarBegin; } }
-        public override Color MenuItemPressedGradientEnd { get { return _p.BarEnd; } }
-        public override Color MenuItemBorder { get { return _p.Border; } }
-        public override Color MenuBorder { get { return _p.Border; } }
-        public override Color ToolStripBorder { get { return _p.Border; } }
-        public override Color ToolStripGradientBegin { get { return _p.BarBegin; } }
-        public override Color ToolStripGradientMiddle { get { return _p.BarBegin; } }
-        public override Color ToolStripGradientEnd { get { return _p.BarEnd; } }
-        public override Color MenuStripGradientBegin { get { return _p.BarBegin; } }
-        public override Color MenuStripGradientEnd { get { return _p.BarEnd; } }
-        public override Color StatusStripGradientBegin { get { return _p.BarBegin; } }
-        public override Color StatusStripGradientEnd { get { return _p.BarEnd; } }
-        public override Color ImageMarginGradientBegin { get { return _p.BarBegin; } }
-        public override Color ImageMarginGradientMiddle { get { return _p.BarBegin; } }
-        public override Color ImageMarginGradientEnd { get { return _p.BarEnd; } }
-        public override Color ToolStripDropDownBackground { get { return CommonHelper.WhitenColor(_p.BarBegin, 0.3f, 0.3f, 0.3f); } }
-        public override Color SeparatorDark { get { return _p.Border; } }
+        public override Color ButtonSelectedGradientBegin { get { return _palette.SelectBegin; } }
+        public override Color ButtonSelectedGradientMiddle { get { return _palette.SelectEnd; } }
+        public override Color ButtonSelectedGradientEnd { get { return _palette.SelectEnd; } }
+        public override Color ButtonSelectedBorder { get { return _palette.Border; } }
+        public override Color ButtonCheckedGradientBegin { get { return _palette.CheckBegin; } }
+        public override Color ButtonCheckedGradientMiddle { get { return _palette.CheckEnd; } }
+        public override Color ButtonCheckedGradientEnd { get { return _palette.CheckEnd; } }
+        public override Color ButtonPressedGradientBegin { get { return _palette.CheckEnd; } }
+        public override Color ButtonPressedGradientMiddle { get { return _palette.CheckBegin; } }
+        public override Color ButtonPressedGradientEnd { get { return _palette.CheckBegin; } }
+        public override Color ButtonPressedBorder { get { return _palette.Border; } }
+        public override Color MenuItemSelected { get { return _palette.SelectBegin; } }
+        public override Color MenuItemSelectedGradientBegin { get { return _palette.SelectBegin; } }
+        public override Color MenuItemSelectedGradientEnd { get { return _palette.SelectEnd; } }
+        public override Color MenuItemPressedGradientBegin { get { return _palette.BarBegin; } }
+        public override Color MenuItemPressedGradientEnd { get { return _palette.BarEnd; } }
+        public override Color MenuItemBorder { get { return _palette.Border; } }
+        public override Color MenuBorder { get { return _palette.Border; } }
+        public override Color ToolStripBorder { get { return _palette.Border; } }
+        public override Color ToolStripGradientBegin { get { return _palette.BarBegin; } }
+        public override Color ToolStripGradientMiddle { get { return _palette.BarBegin; } }
+        public override Color ToolStripGradientEnd { get { return _palette.BarEnd; } }
+        public override Color MenuStripGradientBegin { get { return _palette.BarBegin; } }
+        public override Color MenuStripGradientEnd { get { return _palette.BarEnd; } }
+        public override Color StatusStripGradientBegin { get { return _palette.BarBegin; } }
+        public override Color StatusStripGradientEnd { get { return _palette.BarEnd; } }
+        public override Color ImageMarginGradientBegin { get { return _palette.BarBegin; } }
+        public override Color ImageMarginGradientMiddle { get { return _palette.BarBegin; } }
+        public override Color ImageMarginGradientEnd { get { return _palette.BarEnd; } }
+        public override Color ToolStripDropDownBackground { get { return CommonHelper.WhitenColor(_palette.BarBegin, 0.3f, 0.3f, 0.3f); } }
+        public override Color SeparatorDark { get { return _palette.Border; } }
     }
 
     /// <summary>Text settings of a palette state (only the rendering hint is used).</summary>
