@@ -619,16 +619,12 @@ namespace MSTSCLib
 			[param: In]
 			set;
 		}
-		/// <summary>
-		/// This DispId is 17 while its neighbours sit above 200; it belongs to this settings
-		/// interface only and does not clash with DispId 17 on the client interface.
-		/// </summary>
-		[DispId(17)]
+		[DispId(226)]
 		new bool EnableCredSspSupport
 		{
-			[DispId(17)]
+			[DispId(226)]
 			get;
-			[DispId(17)]
+			[DispId(226)]
 			[param: In]
 			set;
 		}
@@ -904,12 +900,12 @@ namespace MSTSCLib
 			[param: In]
 			set;
 		}
-		[DispId(17)]
+		[DispId(226)]
 		new bool EnableCredSspSupport
 		{
-			[DispId(17)]
+			[DispId(226)]
 			get;
-			[DispId(17)]
+			[DispId(226)]
 			[param: In]
 			set;
 		}
